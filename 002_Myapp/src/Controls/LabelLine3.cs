@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace Myapp.Controls
+{
+    public class LabelLine3 : Label
+    {
+        public LabelLine3() : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Myapp.Data
+{
+    public class FaceItems
+    {
+        public Face[] items { get; set; }
+    }
+}

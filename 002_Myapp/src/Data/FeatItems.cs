@@ -1,0 +1,7 @@
+namespace Myapp.Data
+{
+    public class FeatItems
+    {
+        public Feat[] items { get; set; }
+    }
+}

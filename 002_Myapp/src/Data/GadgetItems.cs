@@ -1,0 +1,7 @@
+namespace Myapp.Data
+{
+    public class GadgetItems
+    {
+        public Gadget[] items { get; set; }
+    }
+}

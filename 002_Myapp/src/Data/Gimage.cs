@@ -1,0 +1,8 @@
+namespace Myapp.Data
+{
+    public class Gimage
+    {
+        public string title { get; set; }
+        public string link { get; set; }
+    }
+}

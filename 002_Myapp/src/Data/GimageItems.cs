@@ -1,0 +1,7 @@
+namespace Myapp.Data
+{
+    public class GimageItems
+    {
+        public Gimage[] items { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Myapp.Data
+{
+    public class NewsItems
+    {
+        public News[] items { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Myapp.Data
+{
+    public class SimilarItems
+    {
+        public Similar[] items { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Myapp.Data
+{
+    public class StoreItems
+    {
+        public Store[] items { get; set; }
+    }
+}

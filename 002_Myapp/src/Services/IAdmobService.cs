@@ -1,0 +1,8 @@
+namespace Myapp.Services
+{
+    public interface IAdmobService
+    {
+        void Show();
+        void ShowMe();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Myapp.Services
+{
+    public interface IShareService
+    {
+        void ShareMe(object source);
+    }
+}

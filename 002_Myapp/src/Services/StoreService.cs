@@ -1,0 +1,85 @@
+using Myapp.Data;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace Myapp.Services
+{
+    /// <summary>
+    /// Fetches store listings filtered either by brand or by gadget; both return an empty list on
+    /// any failure.
+    /// </summary>
+    public class StoreService: IStoreService
+    {
+        public StoreService()
+        {
+        }
+
+		public async Task<IList<Store>> GetStores(object brand)
+		{
+			HttpClient httpClient = new HttpClient();
+			httpClient.BaseAddress = new Uri("http://contenthost.example/parse/ikurs/");
+
+			try
+			{
+                // The brand is appended unescaped through its ToString, so a null brand sends an
+                // empty filter.
+                HttpResponseMessage response = await httpClient.GetAsync("kurs1.php?brand=" + brand);
+				var result = response.Content.ReadAsStringAsync().Result;
+
+				var def = new StoreObject() { };
+				var data = JsonConvert.DeserializeAnonymousType(result, def);
+
+				return (data.value.items);
+			}
+			catch (HttpRequestException e)
+			{
+				return (new Store[] { });
+			}
+			catch (NullReferenceException e)
+			{
+				return (new Store[] { });
+            }
+            catch(Exception e)
+            {
+                return (new Store[] { });
+            }
+		}
+
+        /// <summary>
+        /// Same as GetStores but filtered by gadget through a different endpoint; the response
+        /// shape is the same StoreObject.
+        /// </summary>
+        public async Task<IList<Store>> GetStores2(object gadget)
+		{
+			HttpClient httpClient = new HttpClient();
+			httpClient.BaseAddress = new Uri("http://contenthost.example/parse/ikurs/");
+
+			try
+			{
+                HttpResponseMessage response = await httpClient.GetAsync("kurs2.php?gadget=" + gadget);
+				var result = response.Content.ReadAsStringAsync().Result;
+
+				var def = new StoreObject() { };
+				var data = JsonConvert.DeserializeAnonymousType(result, def);
+
+				return (data.value.items);
+			}
+			catch (HttpRequestException e)
+			{
+				return (new Store[] { });
+			}
+			catch (NullReferenceException e)
+			{
+				return (new Store[] { });
+            }
+            catch(Exception e)
+            {
+                return (new Store[] { });
+            }
+		}
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Myapp.Data;
+using Myapp.Services;
+using Prism.Commands;
+using Prism.Navigation;
+using Prism.Services;
+
+namespace Myapp.ViewModels
+{
+    /// <summary>
+    /// Lists exchange rates for one bank passed in as "brand", with search over the loaded list and
+    /// navigation to the calculator.
+    /// </summary>
+    public class ListStoreViewModel : ViewModelContent
+    {
+        private readonly INavigationService _navigationService;
+        private readonly IPageDialogService _pageDialogService;
+        private readonly IStoreService _storeService;
+        private DelegateCommand<Store> _selectedCommand;
+        private DelegateCommand _searchCommand;
+        private ObservableCollection<Store> Sourcestores;
+        private ObservableCollection<Store> gy;
+
+        public DelegateCommand<Store> SelectedCommand =>
+            _selectedCommand ?? (_selectedCommand = new DelegateCommand<Store>(ItemSelected));
+        public DelegateCommand SearchCommand =>
+            _searchCommand ?? (_searchCommand = new DelegateCommand(ItemSearch));
+
+        public ObservableCollection<Store> Stores
+        {
+            get => gy;
+            set
+            {
+                // Reference equality, so a new collection with the same items still raises the
+                // change notification.
+                if (Equals(gy, value))
+                {
+                    return;
+                }
+                gy = value;
+                OnPropertyChanged(nameof(Stores));
+            }
+        }
+
+        public ListStoreViewModel(INavigationService navigationService, IPageDialogService pageDialogService)
+            : base(navigationService)
+        {
+            Title = "Kurs Bank";
+            _navigationService = navigationService;
+            _pageDialogService = pageDialogService;
+            _storeService = new StoreService();
+        }
+
+        /// <summary>
+        /// Clears ShowMe before opening the calculator with the tapped rate in the "store"
+        /// parameter.
+        /// </summary>
+        private async void ItemSelected(Store store)
+        {
+            Settings.ShowMe = false;
+            var navigationparams = new NavigationParameters { { "store", store } };
+            await _navigationService.NavigateAsync("Calculator", navigationparams);
+        }
+
+        private void ItemSearch()
+        {
+            try
+            {
+                // Searches the stored full list, not the filtered one, and matches on gadget; a
+                // null Searchtext, null gadget or unloaded list throws and falls to the catch.
+                var tryItems = Sourcestores.Where(t => t.gadget.ToLower().Contains(Searchtext.ToLower())).ToList();
+                Stores = new ObservableCollection<Store>(tryItems);
+            }
+            catch (Exception)
+            {
+                // Any failure shows the full list again instead of an empty one.
+                Stores = Sourcestores;
+            }
+        }
+
+        public async void GetItems(object brand)
+        {
+            // Loads only once: once Stores is set, returning to this page keeps the list and
+            // search state.
+            if (Stores == null)
+            {
+                Datavisible = false;
+                Isrunning = true;
+                var stores = await _storeService.GetStores(brand);
+                try
+                {
+                    // Sourcestores shares this instance so a failed search can restore it.
+                    Stores = new ObservableCollection<Store>(stores);
+                    Sourcestores = Stores;
+                    if (stores.Count < 1)
+                    {
+                        _pageDialogService.DisplayAlertAsync("Data Kosong",
+                            "Data tidak ditemukan silahkan mencoba yg lain", "OK");
+                    }
+                    // Each pass overwrites Lastupdate, so the label ends up with the last item's
+                    // fstamp; with no items it keeps its earlier value.
+                    foreach (var datum in stores)
+                    {
+                        Lastupdate = "Last update: " + datum.fstamp;
+                    }
+                }
+                catch (Exception)
+                {
+                    // ignored
+                }
+                // Runs after the catch, so the spinner stops and the list shows even when loading
+                // fails.
+                Isrunning = false;
+                Datavisible = true;
+            }
+        }
+
+        /// <summary>
+        /// Title and load both come from the "brand" navigation parameter; GetItems is not awaited.
+        /// </summary>
+        public override async void OnNavigatingTo(NavigationParameters parameters)
+        {
+            Title = "Kurs " + parameters["brand"];
+            GetItems(parameters["brand"]);
+        }
+    }
+}
