@@ -180,7 +180,7 @@ namespace Myapp.ViewModels
         /// Copies the handler to a local first so a subscriber removed on another thread between
         /// the check and the call does not cause a null call.
         /// </summary>
-        public virtual void OnPropertyChanged(string propertyName)
+        public virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             PropertyChangedEventHandler changed = PropertyChanged;
             if (changed != null)
