@@ -78,12 +78,16 @@ namespace Prism.Navigation
             foreach (var page in pages)
                 _application.Notify<INavigatingAware>(page, a => a.OnNavigatingTo(parameters));
 
+            // From the root, the first page becomes the main page once the pages inside it are set.
             Page target = name.StartsWith("/") ? null : _page;
             foreach (var page in pages)
             {
-                await Attach(target, page);
+                if (target != null)
+                    await Attach(target, page);
                 target = page;
             }
+            if (_page == null || name.StartsWith("/"))
+                _application.MainPage = pages[0];
 
             if (leaving != null)
                 _application.Notify<INavigatedAware>(leaving, a => a.OnNavigatedFrom(parameters));
@@ -93,11 +97,7 @@ namespace Prism.Navigation
 
         private async Task Attach(Page target, Page page)
         {
-            if (target == null)
-            {
-                _application.MainPage = page;
-            }
-            else if (target is MasterDetailPage masterDetail)
+            if (target is MasterDetailPage masterDetail)
             {
                 masterDetail.Detail = page;
                 var options = masterDetail as IMasterDetailPageOptions ?? masterDetail.BindingContext as IMasterDetailPageOptions;

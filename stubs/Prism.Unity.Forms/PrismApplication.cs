@@ -4,6 +4,7 @@ using System;
 using System.Linq;
 using Prism.Ioc;
 using Unity;
+using Unity.Injection;
 using Unity.Resolution;
 
 namespace Prism.Unity
@@ -20,7 +21,8 @@ namespace Prism.Unity
         {
             private readonly IUnityContainer _container = new UnityContainer();
 
-            public void Register(Type from, Type to, string name) => _container.RegisterType(from, to, name);
+            /// <summary>Registered types are made through their parameterless constructors, as pages are.</summary>
+            public void Register(Type from, Type to, string name) => _container.RegisterType(from, to, name, new InjectionConstructor());
 
             public object Resolve(Type type, string name) => _container.Resolve(type, name);
 

@@ -176,6 +176,7 @@ namespace StandIn.Screen
                 yield break;
             var modals = root.Navigation.ModalStack;
             var page = modals.Count > 0 ? modals[modals.Count - 1] : root;
+            var menus = new List<Page>();
             while (page != null)
             {
                 yield return page;
@@ -183,14 +184,15 @@ namespace StandIn.Screen
                 {
                     case NavigationPage navigation: page = navigation.CurrentPage; break;
                     case MasterDetailPage masterDetail:
-                        foreach (var master in Displayed(masterDetail.Master))
-                            yield return master;
+                        menus.AddRange(Displayed(masterDetail.Master));
                         page = masterDetail.Detail;
                         break;
                     case TabbedPage tabbed: page = tabbed.CurrentPage; break;
                     default: page = null; break;
                 }
             }
+            foreach (var menu in menus)
+                yield return menu;
         }
 
         private static IEnumerable<Page> Displayed(Page page)

@@ -75,9 +75,10 @@ namespace StandIn.Screen
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken)
             => new HttpClient().GetStreamAsync(uri, cancellationToken);
 
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("no isolated storage on the console");
+        public IIsolatedStorageFile GetUserStoreForApplication() => new FolderStorage(Path.Combine(
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "IsolatedStorage"));
 
-        public void OpenUriAction(Uri uri) => _notice("opened: " + uri);
+        public void OpenUriAction(Uri uri) => _notice("opened: " + uri.OriginalString);
 
         public void StartTimer(TimeSpan interval, Func<bool> callback) => _loop.StartTimer(interval, callback);
 
@@ -119,6 +120,33 @@ namespace StandIn.Screen
             protected override void EnableTimer() { }
             protected override void DisableTimer() { }
         }
+    }
+
+    /// <summary>The app's own storage: a folder in the user's application data.</summary>
+    internal sealed class FolderStorage : IIsolatedStorageFile
+    {
+        private readonly string _root;
+
+        public FolderStorage(string root)
+        {
+            _root = root;
+        }
+
+        private string Full(string path) => Path.Combine(_root, path);
+
+        public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+
+        public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+
+        public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+
+        public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Full(path))));
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access)
+            => Task.FromResult<Stream>(new FileStream(Full(path), mode, access));
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share)
+            => Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
     }
 
     internal sealed class PhoneInfo : DeviceInfo

@@ -8,7 +8,22 @@ namespace Myapp.Tests
 {
     public class StartTests
     {
-        internal static PhoneScreen StartApp() => PhoneScreen.Start(() => new App());
+        private static readonly System.Lazy<string> s_server = new System.Lazy<string>(() =>
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            StandIn.Server.StandInServer.Build(url).StartAsync().GetAwaiter().GetResult();
+            return url;
+        });
+
+        /// <summary>Starts the app as the console does, pointed at the stand-in server that this starts once.</summary>
+        internal static PhoneScreen StartApp()
+        {
+            System.Environment.SetEnvironmentVariable("MYAPP_SERVER", s_server.Value);
+            return PhoneScreen.Start(() => new App());
+        }
 
         /// <summary>Writes a picture of the given size and colour to a temporary file.</summary>
         internal static string Picture(int width, int height, SKColor color)

@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 
 namespace Myapp.Data
@@ -60,6 +61,16 @@ namespace Myapp.Data
         public const string googlesearch_key = "YOUR_SEARCH_ENGINE_ID";
         public const string faceapi_key = "YOUR_FACE_API_KEY";
         public const string faceapi_endpoint = "https://southeastasia.api.cognitive.microsoft.com/face/v1.0";
+
+        /// <summary>
+        /// The setting MYAPP_SERVER (an environment variable such as http://127.0.0.1:5080), where
+        /// set, takes the place of the scheme and host of address; without it address stays.
+        /// </summary>
+        public static string Url(string address)
+        {
+            var server = Environment.GetEnvironmentVariable("MYAPP_SERVER");
+            return string.IsNullOrEmpty(server) ? address : server.TrimEnd('/') + new Uri(address).PathAndQuery;
+        }
 
         public static CultureInfo ciIndonesia = new CultureInfo("id-ID");
 

@@ -20,11 +20,11 @@ namespace Myapp.Services
         public async Task<IList<Gadget>> GetGadgets()
         {
 			HttpClient httpClient = new HttpClient();
-			httpClient.BaseAddress = new Uri("http://contenthost.example/parse/ikurs/");
+			httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parse));
 
 			try
 			{
-				HttpResponseMessage response = await httpClient.GetAsync("kurs4.php");
+				HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listgadget);
 				var result = response.Content.ReadAsStringAsync().Result;
 
 				var def = new GadgetObject() { };

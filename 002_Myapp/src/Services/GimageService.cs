@@ -21,13 +21,13 @@ namespace Myapp.Services
         public async Task<IList<Gimage>> GetGimages(object query)
         {
 			HttpClient httpClient = new HttpClient();
-			httpClient.BaseAddress = new Uri("https://www.googleapis.com/customsearch/v1/");
+			httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parsegimage));
 
 			try
 			{
 				// The query is appended unescaped through its ToString, so spaces or ampersands in
 				// it change the request.
-				HttpResponseMessage response = await httpClient.GetAsync("?searchType=image&enableImageSearch=true&disableWebSearch=true&key=YOUR_API_KEY&cx=YOUR_SEARCH_ENGINE_ID&q=" + query);
+				HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listgimage + query);
 				var result = response.Content.ReadAsStringAsync().Result;
 
 				var def = new GimageItems() { };

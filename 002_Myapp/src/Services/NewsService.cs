@@ -21,13 +21,13 @@ namespace Myapp.Services
         public async Task<IList<News>> GetNewss()
         {
             HttpClient httpClient = new HttpClient();
-            httpClient.BaseAddress = new Uri("http://contenthost.example/parse/maku/");
+            httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parsenews));
 
             try
             {
                 // The store and limit values are fixed in the request, so only that feed and count
                 // are ever fetched.
-                HttpResponseMessage response = await httpClient.GetAsync("news1.php?store=finance&limit=20");
+                HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listnews);
                 var result = response.Content.ReadAsStringAsync().Result;
 
                 var def = new NewsObject() { };

@@ -21,13 +21,13 @@ namespace Myapp.Services
 		public async Task<IList<Store>> GetStores(object brand)
 		{
 			HttpClient httpClient = new HttpClient();
-			httpClient.BaseAddress = new Uri("http://contenthost.example/parse/ikurs/");
+			httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parse));
 
 			try
 			{
                 // The brand is appended unescaped through its ToString, so a null brand sends an
                 // empty filter.
-                HttpResponseMessage response = await httpClient.GetAsync("kurs1.php?brand=" + brand);
+                HttpResponseMessage response = await httpClient.GetAsync(Seting.url_liststore + brand);
 				var result = response.Content.ReadAsStringAsync().Result;
 
 				var def = new StoreObject() { };
@@ -56,11 +56,11 @@ namespace Myapp.Services
         public async Task<IList<Store>> GetStores2(object gadget)
 		{
 			HttpClient httpClient = new HttpClient();
-			httpClient.BaseAddress = new Uri("http://contenthost.example/parse/ikurs/");
+			httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parse));
 
 			try
 			{
-                HttpResponseMessage response = await httpClient.GetAsync("kurs2.php?gadget=" + gadget);
+                HttpResponseMessage response = await httpClient.GetAsync(Seting.url_liststore2 + gadget);
 				var result = response.Content.ReadAsStringAsync().Result;
 
 				var def = new StoreObject() { };

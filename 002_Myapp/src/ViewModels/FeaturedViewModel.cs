@@ -89,7 +89,7 @@ namespace Myapp.ViewModels
                 var feats = await _featService.GetFeats();
 				try{
 					Sourcefeats = new ObservableCollection<Feat>(feats);
-					var featsCust = Sourcefeats.Where(t => t.brand.ToLower() != "com.prinenex.miripsiapa".ToLower()).ToList();
+					var featsCust = Sourcefeats.Where(t => t.brand.ToLower() != Seting.appclass.ToLower()).ToList();
 					Feats = new ObservableCollection<Feat>(featsCust);
 					// The count is taken from the unfiltered service result, so the notice appears
 					// only when the service returned nothing, not when filtering empties the list.

@@ -69,9 +69,9 @@ namespace Myapp.ViewModels
             try
             {
                 // Filters from the full loaded list rather than the current view, so widening the
-                // search brings items back; a null Searchtext, null gadget or unloaded list throws
+                // search brings items back; a null Searchtext, null brand or unloaded list throws
                 // and falls to the catch.
-                var tryItems = Sourcestores.Where(t => t.gadget.ToLower().Contains(Searchtext.ToLower())).ToList();
+                var tryItems = Sourcestores.Where(t => t.brand.ToLower().Contains(Searchtext.ToLower())).ToList();
                 Stores = new ObservableCollection<Store>(tryItems);
             }
             catch (Exception)
