@@ -331,9 +331,9 @@ namespace Myapp.ViewModels
             try
             {
                 HttpClient handler = new HttpClient();
-                handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", "YOUR_FACE_API_SUBSCRIPTION_KEY");
+                handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
-                string url = "https://southeastasia.api.cognitive.microsoft.com/face/v1.0/findsimilars";
+                string url = Seting.Url(Seting.faceapi_endpoint) + "/findsimilars";
 
                 // The JSON is built by string concatenation, so faceid must not contain quote
                 // characters. Up to three candidates are returned using matchFace mode.
@@ -367,9 +367,9 @@ namespace Myapp.ViewModels
             try
             {
                 HttpClient handler = new HttpClient();
-                handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", "YOUR_FACE_API_SUBSCRIPTION_KEY");
+                handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
-                string url = "https://southeastasia.api.cognitive.microsoft.com/face/v1.0/findsimilars";
+                string url = Seting.Url(Seting.faceapi_endpoint) + "/findsimilars";
 
                 string str = "{\"faceId\": \"" + faceid + "\", \"largeFaceListId\": \"" + flist + "\", \"maxNumOfCandidatesReturned\": 3, \"mode\": \"matchFace\"}";
                 HttpContent httpContent = new StringContent(str, Encoding.UTF8, "application/json");
@@ -401,9 +401,9 @@ namespace Myapp.ViewModels
             try
             {
                 HttpClient handler = new HttpClient();
-                handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", "YOUR_FACE_API_SUBSCRIPTION_KEY");
+                handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
-                string url = "https://southeastasia.api.cognitive.microsoft.com/face/v1.0/largefacelists/" + listid + "/persistedfaces/" + faceid;
+                string url = Seting.Url(Seting.faceapi_endpoint) + "/largefacelists/" + listid + "/persistedfaces/" + faceid;
 
                 HttpResponseMessage response = await handler.GetAsync(url);
 

@@ -381,9 +381,9 @@ namespace Myapp.ViewModels
 
         {
                 HttpClient httpClientProject = new HttpClient();
-                httpClientProject.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", "YOUR_FACE_API_SUBSCRIPTION_KEY");
+                httpClientProject.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
-                string uri = "https://southeastasia.api.cognitive.microsoft.com/face/v1.0/verify";
+                string uri = Seting.Url(Seting.faceapi_endpoint) + "/verify";
 
                 // The JSON is built by string concatenation. A null id becomes an empty string
                 // value, and the ids are inserted without escaping.

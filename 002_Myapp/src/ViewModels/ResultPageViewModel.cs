@@ -382,9 +382,7 @@ namespace Myapp.ViewModels
             string filePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "share.png");
             try
             {
-                // File.OpenWrite does not truncate, so a smaller PNG than the previous one leaves
-                // old trailing bytes in the file.
-                using (var stream = File.OpenWrite(filePath))
+                using (var stream = File.Create(filePath))
                 {
                     surface.Snapshot().Encode(SKEncodedImageFormat.Png, 100).SaveTo(stream);
                 }
@@ -419,7 +417,7 @@ namespace Myapp.ViewModels
         {
             HttpClient httpClient = new HttpClient();
 
-            string requestUri = "http://www.contenthost.example/cognitive/" + url.Replace(" ", "%20") + ".jpg";
+            string requestUri = Seting.Url("http://www.contenthost.example/cognitive/") + url.Replace(" ", "%20") + ".jpg";
             try
             {
                 return (SKBitmap.Decode(new MemoryStream(await httpClient.GetByteArrayAsync(requestUri))));
