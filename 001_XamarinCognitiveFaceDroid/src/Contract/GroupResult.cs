@@ -1,0 +1,95 @@
+using System;
+using Android.Runtime;
+
+namespace Xamarin.Cognitive.Face.Droid.Contract
+{
+	/// <summary>
+	/// The answer of group: the face ids grouped by likeness, each group an array, and the
+	/// faces like none of the others in messyGroup.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/microsoft/projectoxford/face/contract/GroupResult", DoNotGenerateAcw=true)]
+	public partial class GroupResult : global::Java.Lang.Object {
+		static IntPtr groups_jfieldId;
+		[Register ("groups")]
+		public global::Java.Util.UUID[][] Groups {
+			get {
+				if (groups_jfieldId == IntPtr.Zero)
+					groups_jfieldId = JNIEnv.GetFieldID (class_ref, "groups", "[[Ljava/util/UUID;");
+				return (global::Java.Util.UUID[][]) JNIEnv.GetArray (JNIEnv.GetObjectField (Handle, groups_jfieldId), JniHandleOwnership.TransferLocalRef, typeof (global::Java.Util.UUID[]));
+			}
+			set {
+				if (groups_jfieldId == IntPtr.Zero)
+					groups_jfieldId = JNIEnv.GetFieldID (class_ref, "groups", "[[Ljava/util/UUID;");
+				IntPtr native_value = JNIEnv.NewArray (value);
+				try {
+					JNIEnv.SetField (Handle, groups_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		static IntPtr messyGroup_jfieldId;
+		[Register ("messyGroup")]
+		public global::System.Collections.Generic.IList<global::Java.Util.UUID> MessyGroup {
+			get {
+				if (messyGroup_jfieldId == IntPtr.Zero)
+					messyGroup_jfieldId = JNIEnv.GetFieldID (class_ref, "messyGroup", "[Ljava/util/UUID;");
+				return global::Android.Runtime.JavaArray<global::Java.Util.UUID>.FromJniHandle (JNIEnv.GetObjectField (Handle, messyGroup_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (messyGroup_jfieldId == IntPtr.Zero)
+					messyGroup_jfieldId = JNIEnv.GetFieldID (class_ref, "messyGroup", "[Ljava/util/UUID;");
+				IntPtr native_value = global::Android.Runtime.JavaArray<global::Java.Util.UUID>.ToLocalJniHandle (value);
+				try {
+					JNIEnv.SetField (Handle, messyGroup_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/microsoft/projectoxford/face/contract/GroupResult", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (GroupResult); }
+		}
+
+		protected GroupResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public unsafe GroupResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (GroupResult)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			} finally {
+			}
+		}
+	}
+}
