@@ -37,6 +37,19 @@ namespace Myapp.Tests
         }
 
         [Fact]
+        public void ABankWithoutRatesShowsTheEmptyDataAlert()
+        {
+            var screen = StartApp();
+            screen.Do("open NavigationPage/ListBrand");
+
+            var text = screen.Do("row 5");
+
+            Assert.StartsWith("== Kurs Permata ==", text);
+            Assert.Contains("alert: Data Kosong: Data tidak ditemukan silahkan mencoba yg lain [OK]", text);
+            Assert.DoesNotContain("1. ", text);
+        }
+
+        [Fact]
         public void TheCalculatorConvertsAndKeepsTheLastResultOnANonNumber()
         {
             var screen = StartApp();
