@@ -1,8 +1,8 @@
 // Stand-in of the face service's REST interface under /face/v1.0/, on this machine: detect,
 // verify, findsimilars, identify, group, persongroups with their persons and faces, facelists
 // with their faces, and the stored faces of the large face lists; plus the list pictures by
-// name at /cognitive/{name}.jpg. It is not face recognition: likeness, age and gender are plain
-// pixel measures (FaceImage.cs), and all it stores is kept in memory (FaceStore.cs). Every face
+// name at /cognitive/{name}.jpg. It is not face recognition: likeness and the face attributes are
+// plain pixel measures (FaceImage.cs), and all it stores is kept in memory (FaceStore.cs). Every face
 // call needs a non-empty Ocp-Apim-Subscription-Key header and runs alone; errors answer
 // {"error":{code,message}}.
 using System.Text.Json.Nodes;
@@ -37,19 +37,14 @@ namespace StandIn.Server
                 var picture = await Picture(request);
                 var wanted = Words(request.Query["returnFaceAttributes"]);
                 var found = FaceStore.Read(picture);
+                if (found == null)
+                    return Results.Json(new JsonArray());
                 var id = Guid.NewGuid();
                 store.Detected[id] = found;
-                var attributes = new JsonObject();
-                if (wanted.Contains("age")) attributes["age"] = found.Age;
-                if (wanted.Contains("gender")) attributes["gender"] = found.Gender;
-                if (wanted.Contains("exposure"))
-                    attributes["exposure"] = new JsonObject {
-                        ["exposureLevel"] = found.Brightness < 0.25 ? "underExposure" : found.Brightness > 0.75 ? "overExposure" : "goodExposure",
-                        ["value"] = found.Brightness };
                 var result = new JsonObject {
                     ["faceRectangle"] = new JsonObject { ["top"] = found.Top, ["left"] = found.Left, ["width"] = found.Width, ["height"] = found.Height } };
                 if (request.Query["returnFaceId"] != "false") result["faceId"] = id.ToString();
-                if (wanted.Count > 0) result["faceAttributes"] = attributes;
+                if (wanted.Count > 0) result["faceAttributes"] = found.Attributes(wanted);
                 return Results.Json(new JsonArray(result));
             });
 
@@ -214,7 +209,8 @@ namespace StandIn.Server
             int[] target = null;
             if (box.Length > 0 && (target = box.Split(',').Select(v => int.TryParse(v, out var n) ? n : -1).ToArray()).Length != 4)
                 throw BadArgument("targetFace");
-            var stored = new StoredFace { UserData = request.Query["userData"], Face = FaceStore.Read(picture, target) };
+            var stored = new StoredFace { UserData = request.Query["userData"], Face = FaceStore.Read(picture, target)
+                ?? throw new FaceError(400, "InvalidImage", "There is no face detected in the image or in the specified targetFace area.") };
             faces.Add(stored);
             return Results.Json(new { persistedFaceId = stored.Id });
         }

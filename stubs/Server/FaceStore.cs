@@ -1,7 +1,7 @@
 // Stand-in of the face service's state, kept in memory by each server: the faces detected (by
 // faceId), person groups with their persons and faces, face lists, and the large face lists
-// "indomale" and "indofemale" loaded from data/faces/<list>/<person's name>.jpg. Likeness,
-// age and gender come from FaceImage, a plain pixel measure, not face recognition.
+// "indomale" and "indofemale" loaded from data/faces/<list>/<person's name>.jpg. Likeness
+// and the attributes come from FaceImage, a plain pixel measure, not face recognition.
 namespace StandIn.Server
 {
     /// <summary>An error answer of the face service: HTTP status, error code and message.</summary>
@@ -65,8 +65,12 @@ namespace StandIn.Server
             }
         }
 
+        /// <summary>The face in the picture, or null when there is none.</summary>
         public static FaceImage Read(byte[] picture, int[] targetFace = null)
-            => FaceImage.Read(picture, targetFace) ?? throw new FaceError(400, "InvalidImage", "Decoding error, image format unsupported.");
+        {
+            var face = FaceImage.Read(picture, targetFace) ?? throw new FaceError(400, "InvalidImage", "Decoding error, image format unsupported.");
+            return face == FaceImage.None ? null : face;
+        }
 
         public FaceImage Face(Guid faceId)
             => Detected.TryGetValue(faceId, out var f) ? f : throw new FaceError(404, "FaceNotFound", $"Face {faceId} is not found.");

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Java.Util;
+using SkiaSharp;
 using Xamarin.Cognitive.Face.Droid;
 using Xamarin.Cognitive.Face.Droid.Contract;
 using Xunit;
@@ -45,6 +46,73 @@ namespace Face.Tests
             Assert.Equal ("male", face.FaceAttributes.Gender);
             Assert.Equal ("GoodExposure", face.FaceAttributes.Exposure.ExposureLevel.ToString ());
             Assert.Null (face.FaceAttributes.Emotion);
+            Assert.Null (face.FaceAttributes.Hair);
+        }
+
+        /// <summary>A PNG of the list picture painted over (or of a plain picture, with no name), with grain of that amplitude added.</summary>
+        static MemoryStream Painted (string name, Action<SKCanvas, SKBitmap> paint, int grain = 0)
+        {
+            using var original = name == null ? new SKBitmap (100, 100) : SKBitmap.Decode (Picture (name));
+            using var copy = new SKBitmap (original.Width, original.Height);
+            using (var canvas = new SKCanvas (copy)) {
+                canvas.Clear (name == null ? SKColors.Teal : original.GetPixel (0, 0));
+                paint (canvas, original);
+            }
+            var random = new Random (1);
+            for (int y = 0; grain > 0 && y < copy.Height; y++)
+                for (int x = 0; x < copy.Width; x++) {
+                    var p = copy.GetPixel (x, y);
+                    int d = random.Next (-grain, grain + 1);
+                    copy.SetPixel (x, y, new SKColor ((byte) Math.Clamp (p.Red + d, 0, 255), (byte) Math.Clamp (p.Green + d, 0, 255), (byte) Math.Clamp (p.Blue + d, 0, 255)));
+                }
+            return new MemoryStream (copy.Encode (SKEncodedImageFormat.Png, 100).ToArray ());
+        }
+
+        [Fact]
+        public void DetectMeasuresEachAttributeAskedForAndFindsNoFaceInAPlainPicture ()
+        {
+            var client = Client ();
+            var all = new [] { FaceServiceClientFaceAttributeType.Smile, FaceServiceClientFaceAttributeType.HeadPose, FaceServiceClientFaceAttributeType.Hair,
+                FaceServiceClientFaceAttributeType.Makeup, FaceServiceClientFaceAttributeType.Occlusion, FaceServiceClientFaceAttributeType.Accessories,
+                FaceServiceClientFaceAttributeType.Noise };
+            FaceAttribute Attributes (Stream picture) => Assert.Single (client.Detect (picture, true, false, all)).FaceAttributes;
+            using var black = new SKPaint { Color = SKColors.Black };
+
+            Assert.Empty (client.Detect (Painted (null, (canvas, face) => { }), true, false, all));
+            client.CreateFaceList ("plain", "Plain", null);
+            var noFace = Assert.Throws<Java.Lang.Throwable> (() => client.AddFaceToFaceList ("plain", Painted (null, (canvas, face) => { }), null, null));
+            Assert.StartsWith ("InvalidImage:", noFace.Message);
+
+            var agus = Attributes (Picture ("Agus Pratama"));
+            var disguised = Attributes (Painted ("Agus Pratama", (canvas, face) => {
+                canvas.RotateDegrees (12, 80, 100);
+                canvas.DrawBitmap (face, 0, 0);
+                canvas.DrawRect (36, 82, 88, 18, black);
+                canvas.DrawRect (34, 122, 92, 48, new SKPaint { Color = SKColors.LightBlue });
+            }, grain: 15));
+            var madeUp = Attributes (Painted ("Siti Rahayu", (canvas, face) => {
+                canvas.DrawBitmap (face, 0, 0);
+                using var shadow = new SKPaint { Color = SKColors.RoyalBlue };
+                canvas.DrawOval (64, 92, 9, 3, shadow);
+                canvas.DrawOval (96, 92, 9, 3, shadow);
+                canvas.DrawOval (80, 133, 15, 5, new SKPaint { Color = new SKColor (230, 20, 70) });
+            }));
+
+            Assert.Equal ("Gray", agus.Hair.HairColor [0].Color.ToString ());
+            Assert.Equal ("Black", madeUp.Hair.HairColor [0].Color.ToString ());
+            Assert.InRange (agus.Hair.Bald, 0, 0.3);
+            Assert.InRange (agus.Smile, 0.2, 1);
+            Assert.Equal (0, disguised.Smile);
+            Assert.InRange (agus.HeadPose.Roll, -3, 3);
+            Assert.InRange (disguised.HeadPose.Roll, 6, 18);
+            Assert.Empty (agus.Accessories);
+            Assert.Equal (new [] { "Glasses", "Mask" }, disguised.Accessories.Select (a => a.Type.ToString ()));
+            Assert.False (agus.Occlusion.EyeOccluded || agus.Occlusion.MouthOccluded);
+            Assert.True (disguised.Occlusion.EyeOccluded && disguised.Occlusion.MouthOccluded);
+            Assert.False (agus.Makeup.EyeMakeup || agus.Makeup.LipMakeup);
+            Assert.True (madeUp.Makeup.EyeMakeup && madeUp.Makeup.LipMakeup);
+            Assert.Equal ("Low", agus.Noise.NoiseLevel.ToString ());
+            Assert.True (disguised.Noise.Value > agus.Noise.Value + 0.2);
         }
 
         [Fact]
