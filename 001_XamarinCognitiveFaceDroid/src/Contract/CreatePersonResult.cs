@@ -16,16 +16,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					personId_jfieldId = JNIEnv.GetFieldID (class_ref, "personId", "Ljava/util/UUID;");
 				return global::Java.Lang.Object.GetObject<global::Java.Util.UUID> (JNIEnv.GetObjectField (Handle, personId_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
-			set {
-				if (personId_jfieldId == IntPtr.Zero)
-					personId_jfieldId = JNIEnv.GetFieldID (class_ref, "personId", "Ljava/util/UUID;");
-				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				try {
-					JNIEnv.SetField (Handle, personId_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
 		}
 
 		internal static new IntPtr java_class_handle;
@@ -44,32 +34,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 		}
 
 		protected CreatePersonResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		[Register (".ctor", "()V", "")]
-		public unsafe CreatePersonResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				if (GetType () != typeof (CreatePersonResult)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
-						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
-			}
-		}
 	}
 
 	/// <summary>
@@ -86,11 +50,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					confidence_jfieldId = JNIEnv.GetFieldID (class_ref, "confidence", "D");
 				return JNIEnv.GetDoubleField (Handle, confidence_jfieldId);
 			}
-			set {
-				if (confidence_jfieldId == IntPtr.Zero)
-					confidence_jfieldId = JNIEnv.GetFieldID (class_ref, "confidence", "D");
-				JNIEnv.SetField (Handle, confidence_jfieldId, value);
-			}
 		}
 
 		static IntPtr personId_jfieldId;
@@ -100,16 +59,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				if (personId_jfieldId == IntPtr.Zero)
 					personId_jfieldId = JNIEnv.GetFieldID (class_ref, "personId", "Ljava/util/UUID;");
 				return global::Java.Lang.Object.GetObject<global::Java.Util.UUID> (JNIEnv.GetObjectField (Handle, personId_jfieldId), JniHandleOwnership.TransferLocalRef);
-			}
-			set {
-				if (personId_jfieldId == IntPtr.Zero)
-					personId_jfieldId = JNIEnv.GetFieldID (class_ref, "personId", "Ljava/util/UUID;");
-				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				try {
-					JNIEnv.SetField (Handle, personId_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
 			}
 		}
 
@@ -129,31 +78,5 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 		}
 
 		protected Candidate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		[Register (".ctor", "()V", "")]
-		public unsafe Candidate () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				if (GetType () != typeof (Candidate)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
-						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
-			}
-		}
 	}
 }

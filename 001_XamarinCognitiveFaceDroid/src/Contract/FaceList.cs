@@ -16,16 +16,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					faceListId_jfieldId = JNIEnv.GetFieldID (class_ref, "faceListId", "Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, faceListId_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
-			set {
-				if (faceListId_jfieldId == IntPtr.Zero)
-					faceListId_jfieldId = JNIEnv.GetFieldID (class_ref, "faceListId", "Ljava/lang/String;");
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					JNIEnv.SetField (Handle, faceListId_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
 		}
 
 		static IntPtr name_jfieldId;
@@ -36,16 +26,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					name_jfieldId = JNIEnv.GetFieldID (class_ref, "name", "Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, name_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
-			set {
-				if (name_jfieldId == IntPtr.Zero)
-					name_jfieldId = JNIEnv.GetFieldID (class_ref, "name", "Ljava/lang/String;");
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					JNIEnv.SetField (Handle, name_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
 		}
 
 		static IntPtr userData_jfieldId;
@@ -55,16 +35,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				if (userData_jfieldId == IntPtr.Zero)
 					userData_jfieldId = JNIEnv.GetFieldID (class_ref, "userData", "Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, userData_jfieldId), JniHandleOwnership.TransferLocalRef);
-			}
-			set {
-				if (userData_jfieldId == IntPtr.Zero)
-					userData_jfieldId = JNIEnv.GetFieldID (class_ref, "userData", "Ljava/lang/String;");
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					JNIEnv.SetField (Handle, userData_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
 			}
 		}
 
@@ -84,32 +54,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 		}
 
 		protected FaceListMetadata (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		[Register (".ctor", "()V", "")]
-		public unsafe FaceListMetadata () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				if (GetType () != typeof (FaceListMetadata)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
-						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
-			}
-		}
 	}
 
 	/// <summary>
@@ -125,16 +69,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				if (persistedFaces_jfieldId == IntPtr.Zero)
 					persistedFaces_jfieldId = JNIEnv.GetFieldID (class_ref, "persistedFaces", "[Lcom/microsoft/projectoxford/face/contract/PersonFace;");
 				return global::Android.Runtime.JavaArray<global::Xamarin.Cognitive.Face.Droid.Contract.PersonFace>.FromJniHandle (JNIEnv.GetObjectField (Handle, persistedFaces_jfieldId), JniHandleOwnership.TransferLocalRef);
-			}
-			set {
-				if (persistedFaces_jfieldId == IntPtr.Zero)
-					persistedFaces_jfieldId = JNIEnv.GetFieldID (class_ref, "persistedFaces", "[Lcom/microsoft/projectoxford/face/contract/PersonFace;");
-				IntPtr native_value = global::Android.Runtime.JavaArray<global::Xamarin.Cognitive.Face.Droid.Contract.PersonFace>.ToLocalJniHandle (value);
-				try {
-					JNIEnv.SetField (Handle, persistedFaces_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
 			}
 		}
 
@@ -154,31 +88,5 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 		}
 
 		protected FaceList (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		[Register (".ctor", "()V", "")]
-		public unsafe FaceList () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				if (GetType () != typeof (FaceList)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
-						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
-			}
-		}
 	}
 }

@@ -17,11 +17,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					height_jfieldId = JNIEnv.GetFieldID (class_ref, "height", "I");
 				return JNIEnv.GetIntField (Handle, height_jfieldId);
 			}
-			set {
-				if (height_jfieldId == IntPtr.Zero)
-					height_jfieldId = JNIEnv.GetFieldID (class_ref, "height", "I");
-				JNIEnv.SetField (Handle, height_jfieldId, value);
-			}
 		}
 
 		static IntPtr left_jfieldId;
@@ -31,11 +26,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				if (left_jfieldId == IntPtr.Zero)
 					left_jfieldId = JNIEnv.GetFieldID (class_ref, "left", "I");
 				return JNIEnv.GetIntField (Handle, left_jfieldId);
-			}
-			set {
-				if (left_jfieldId == IntPtr.Zero)
-					left_jfieldId = JNIEnv.GetFieldID (class_ref, "left", "I");
-				JNIEnv.SetField (Handle, left_jfieldId, value);
 			}
 		}
 
@@ -47,11 +37,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					top_jfieldId = JNIEnv.GetFieldID (class_ref, "top", "I");
 				return JNIEnv.GetIntField (Handle, top_jfieldId);
 			}
-			set {
-				if (top_jfieldId == IntPtr.Zero)
-					top_jfieldId = JNIEnv.GetFieldID (class_ref, "top", "I");
-				JNIEnv.SetField (Handle, top_jfieldId, value);
-			}
 		}
 
 		static IntPtr width_jfieldId;
@@ -61,11 +46,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				if (width_jfieldId == IntPtr.Zero)
 					width_jfieldId = JNIEnv.GetFieldID (class_ref, "width", "I");
 				return JNIEnv.GetIntField (Handle, width_jfieldId);
-			}
-			set {
-				if (width_jfieldId == IntPtr.Zero)
-					width_jfieldId = JNIEnv.GetFieldID (class_ref, "width", "I");
-				JNIEnv.SetField (Handle, width_jfieldId, value);
 			}
 		}
 
@@ -85,31 +65,5 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 		}
 
 		protected FaceRectangle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		[Register (".ctor", "()V", "")]
-		public unsafe FaceRectangle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				if (GetType () != typeof (FaceRectangle)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
-						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
-			}
-		}
 	}
 }

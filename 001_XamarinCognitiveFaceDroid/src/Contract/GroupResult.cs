@@ -17,16 +17,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					groups_jfieldId = JNIEnv.GetFieldID (class_ref, "groups", "[[Ljava/util/UUID;");
 				return (global::Java.Util.UUID[][]) JNIEnv.GetArray (JNIEnv.GetObjectField (Handle, groups_jfieldId), JniHandleOwnership.TransferLocalRef, typeof (global::Java.Util.UUID[]));
 			}
-			set {
-				if (groups_jfieldId == IntPtr.Zero)
-					groups_jfieldId = JNIEnv.GetFieldID (class_ref, "groups", "[[Ljava/util/UUID;");
-				IntPtr native_value = JNIEnv.NewArray (value);
-				try {
-					JNIEnv.SetField (Handle, groups_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
 		}
 
 		static IntPtr messyGroup_jfieldId;
@@ -36,16 +26,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				if (messyGroup_jfieldId == IntPtr.Zero)
 					messyGroup_jfieldId = JNIEnv.GetFieldID (class_ref, "messyGroup", "[Ljava/util/UUID;");
 				return global::Android.Runtime.JavaArray<global::Java.Util.UUID>.FromJniHandle (JNIEnv.GetObjectField (Handle, messyGroup_jfieldId), JniHandleOwnership.TransferLocalRef);
-			}
-			set {
-				if (messyGroup_jfieldId == IntPtr.Zero)
-					messyGroup_jfieldId = JNIEnv.GetFieldID (class_ref, "messyGroup", "[Ljava/util/UUID;");
-				IntPtr native_value = global::Android.Runtime.JavaArray<global::Java.Util.UUID>.ToLocalJniHandle (value);
-				try {
-					JNIEnv.SetField (Handle, messyGroup_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
 			}
 		}
 
@@ -65,31 +45,5 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 		}
 
 		protected GroupResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		[Register (".ctor", "()V", "")]
-		public unsafe GroupResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				if (GetType () != typeof (GroupResult)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
-						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
-			}
-		}
 	}
 }

@@ -16,11 +16,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					confidence_jfieldId = JNIEnv.GetFieldID (class_ref, "confidence", "D");
 				return JNIEnv.GetDoubleField (Handle, confidence_jfieldId);
 			}
-			set {
-				if (confidence_jfieldId == IntPtr.Zero)
-					confidence_jfieldId = JNIEnv.GetFieldID (class_ref, "confidence", "D");
-				JNIEnv.SetField (Handle, confidence_jfieldId, value);
-			}
 		}
 
 		static IntPtr faceId_jfieldId;
@@ -30,16 +25,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				if (faceId_jfieldId == IntPtr.Zero)
 					faceId_jfieldId = JNIEnv.GetFieldID (class_ref, "faceId", "Ljava/util/UUID;");
 				return global::Java.Lang.Object.GetObject<global::Java.Util.UUID> (JNIEnv.GetObjectField (Handle, faceId_jfieldId), JniHandleOwnership.TransferLocalRef);
-			}
-			set {
-				if (faceId_jfieldId == IntPtr.Zero)
-					faceId_jfieldId = JNIEnv.GetFieldID (class_ref, "faceId", "Ljava/util/UUID;");
-				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				try {
-					JNIEnv.SetField (Handle, faceId_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
 			}
 		}
 
@@ -59,32 +44,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 		}
 
 		protected SimilarFace (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		[Register (".ctor", "()V", "")]
-		public unsafe SimilarFace () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				if (GetType () != typeof (SimilarFace)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
-						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
-			}
-		}
 	}
 
 	/// <summary>
@@ -100,11 +59,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					confidence_jfieldId = JNIEnv.GetFieldID (class_ref, "confidence", "D");
 				return JNIEnv.GetDoubleField (Handle, confidence_jfieldId);
 			}
-			set {
-				if (confidence_jfieldId == IntPtr.Zero)
-					confidence_jfieldId = JNIEnv.GetFieldID (class_ref, "confidence", "D");
-				JNIEnv.SetField (Handle, confidence_jfieldId, value);
-			}
 		}
 
 		static IntPtr persistedFaceId_jfieldId;
@@ -114,16 +68,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				if (persistedFaceId_jfieldId == IntPtr.Zero)
 					persistedFaceId_jfieldId = JNIEnv.GetFieldID (class_ref, "persistedFaceId", "Ljava/util/UUID;");
 				return global::Java.Lang.Object.GetObject<global::Java.Util.UUID> (JNIEnv.GetObjectField (Handle, persistedFaceId_jfieldId), JniHandleOwnership.TransferLocalRef);
-			}
-			set {
-				if (persistedFaceId_jfieldId == IntPtr.Zero)
-					persistedFaceId_jfieldId = JNIEnv.GetFieldID (class_ref, "persistedFaceId", "Ljava/util/UUID;");
-				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				try {
-					JNIEnv.SetField (Handle, persistedFaceId_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
 			}
 		}
 
@@ -143,31 +87,5 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 		}
 
 		protected SimilarPersistedFace (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		[Register (".ctor", "()V", "")]
-		public unsafe SimilarPersistedFace () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				if (GetType () != typeof (SimilarPersistedFace)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
-						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
-			}
-		}
 	}
 }

@@ -17,16 +17,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					message_jfieldId = JNIEnv.GetFieldID (class_ref, "message", "Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, message_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
-			set {
-				if (message_jfieldId == IntPtr.Zero)
-					message_jfieldId = JNIEnv.GetFieldID (class_ref, "message", "Ljava/lang/String;");
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					JNIEnv.SetField (Handle, message_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
 		}
 
 		static IntPtr status_jfieldId;
@@ -36,16 +26,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				if (status_jfieldId == IntPtr.Zero)
 					status_jfieldId = JNIEnv.GetFieldID (class_ref, "status", "Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, status_jfieldId), JniHandleOwnership.TransferLocalRef);
-			}
-			set {
-				if (status_jfieldId == IntPtr.Zero)
-					status_jfieldId = JNIEnv.GetFieldID (class_ref, "status", "Ljava/lang/String;");
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					JNIEnv.SetField (Handle, status_jfieldId, native_value);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
 			}
 		}
 
@@ -65,31 +45,5 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 		}
 
 		protected TrainingStatus (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		[Register (".ctor", "()V", "")]
-		public unsafe TrainingStatus () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				if (GetType () != typeof (TrainingStatus)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
-						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
-			}
-		}
 	}
 }

@@ -17,11 +17,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					confidence_jfieldId = JNIEnv.GetFieldID (class_ref, "confidence", "D");
 				return JNIEnv.GetDoubleField (Handle, confidence_jfieldId);
 			}
-			set {
-				if (confidence_jfieldId == IntPtr.Zero)
-					confidence_jfieldId = JNIEnv.GetFieldID (class_ref, "confidence", "D");
-				JNIEnv.SetField (Handle, confidence_jfieldId, value);
-			}
 		}
 
 		static IntPtr isIdentical_jfieldId;
@@ -31,11 +26,6 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				if (isIdentical_jfieldId == IntPtr.Zero)
 					isIdentical_jfieldId = JNIEnv.GetFieldID (class_ref, "isIdentical", "Z");
 				return JNIEnv.GetBooleanField (Handle, isIdentical_jfieldId);
-			}
-			set {
-				if (isIdentical_jfieldId == IntPtr.Zero)
-					isIdentical_jfieldId = JNIEnv.GetFieldID (class_ref, "isIdentical", "Z");
-				JNIEnv.SetField (Handle, isIdentical_jfieldId, value);
 			}
 		}
 
@@ -55,31 +45,5 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 		}
 
 		protected VerifyResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		[Register (".ctor", "()V", "")]
-		public unsafe VerifyResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				if (GetType () != typeof (VerifyResult)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
-						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
-			}
-		}
 	}
 }
