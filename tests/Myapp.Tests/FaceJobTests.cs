@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Myapp.Data;
@@ -6,6 +7,7 @@ using Myapp.ViewModels;
 using Prism.Navigation;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
+using StandIn.Screen;
 using Xamarin.Forms;
 using Xunit;
 using static Myapp.Tests.StartTests;
@@ -23,9 +25,9 @@ namespace Myapp.Tests
 
         private static T ShownViewModel<T>() => (T)((NavigationPage)Application.Current.MainPage).CurrentPage.BindingContext;
 
-        private static Similar[] LookAlike(string picture)
+        private static Similar[] LookAlike(string picture, out PhoneScreen screen)
         {
-            var screen = StartApp();
+            screen = StartApp();
             screen.Do("tap Mirip Artis");
             screen.Do("tap Pilih Photo");
             screen.Do("photo " + picture);
@@ -43,7 +45,7 @@ namespace Myapp.Tests
         [Fact]
         public void TheLookAlikeFindsTheThreeClosestNamedMatchesAndWritesTheCollage()
         {
-            var matches = LookAlike(Face("Budi Santoso"));
+            var matches = LookAlike(Face("Budi Santoso"), out var screen);
 
             Assert.Equal(3, matches.Length);
             Assert.Equal("Budi Santoso", matches[0].userData);
@@ -54,12 +56,18 @@ namespace Myapp.Tests
                 Assert.Equal(SKColors.White, collage.GetPixel(358, 100));
                 Assert.NotEqual(SKColors.White, collage.GetPixel(540, 100));
             }
+
+            // Once the page is left, its canvas is no longer repainted.
+            screen.Do("back");
+            File.Delete(SharePath);
+            screen.Do("tap Pilih Photo");
+            Assert.False(File.Exists(SharePath));
         }
 
         [Fact]
         public void AWomansPhotoIsMatchedAgainstTheWomensList()
         {
-            var matches = LookAlike(Face("Siti Rahayu"));
+            var matches = LookAlike(Face("Siti Rahayu"), out _);
 
             Assert.Equal("Siti Rahayu", matches[0].userData);
             Assert.All(matches, m => Assert.Contains(m.userData, Women));
@@ -89,6 +97,41 @@ namespace Myapp.Tests
                 Assert.NotEqual(SKColors.White, picture.GetPixel(600, 100));
             }
             Assert.Contains("share sheet: the file " + SharePath, screen.Do("tap Ayo Share"));
+
+            // Once the page is left, its canvas is no longer repainted.
+            screen.Do("back");
+            File.Delete(SharePath);
+            screen.Do("tap Pilih Photo 1");
+            Assert.False(File.Exists(SharePath));
+        }
+
+        [Fact]
+        public void APictureWithNoFaceLeavesEachFaceJobOnItsPage()
+        {
+            var screen = StartApp();
+            screen.Do("tap Mirip Artis");
+            screen.Do("tap Pilih Photo");
+            screen.Do("photo " + Picture(800, 600, SKColors.Orange));
+            screen.Do("tap Gallery");
+
+            var text = screen.Do("tap Cek Mirip");
+
+            Assert.StartsWith("== Pilih Photo Kamu ==", text);
+            Assert.DoesNotContain("(busy)", text);
+            Assert.DoesNotContain("error", text);
+
+            // The compare with a second photo left as the placeholder: verify answers an error.
+            screen = StartApp();
+            screen.Do("tap Cek Kemiripan");
+            screen.Do("tap Pilih Photo 1");
+            screen.Do("photo " + Face("Budi Santoso"));
+            screen.Do("tap Gallery");
+
+            text = screen.Do("tap Cek Mirip");
+
+            Assert.StartsWith("== Pilih Photo Kamu ==", text);
+            Assert.DoesNotContain("(busy)", text);
+            Assert.DoesNotContain("error", text);
         }
 
         [Fact]
@@ -98,15 +141,21 @@ namespace Myapp.Tests
             var result = new ResultPageViewModel(null, null);
             var photo = new SKBitmap(100, 100);
             photo.Erase(SKColors.Gray);
+            // The first match's picture is not on the server; the other two download.
             result.OnNavigatingTo(new NavigationParameters
             {
                 { "bitmap", photo },
-                { "persisted", new[] { new Similar { userData = "a", confidence = "0.51" }, new Similar { userData = "b", confidence = "0.5" }, new Similar { userData = "c", confidence = "0.2" } } },
+                { "persisted", new[] { new Similar { userData = "a", confidence = "0.51" }, new Similar { userData = "Budi Santoso", confidence = "0.5" }, new Similar { userData = "Siti Rahayu", confidence = "0.2" } } },
             });
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => !result.IsCheck, TimeSpan.FromSeconds(30)));
             var info = new SKImageInfo(720, 1024);
+            var culture = CultureInfo.CurrentCulture;
             using (var surface = SKSurface.Create(info))
             {
-                result.PaintingCommand.Execute(new SKPaintSurfaceEventArgs(surface, info));
+                // A phone set to Indonesian writes decimals with a comma; the confidence comes with a dot.
+                CultureInfo.CurrentCulture = new CultureInfo("id-ID");
+                try { result.PaintingCommand.Execute(new SKPaintSurfaceEventArgs(surface, info)); }
+                finally { CultureInfo.CurrentCulture = culture; }
                 using (var painted = SKBitmap.FromImage(surface.Snapshot()))
                 {
                     // The three match tiles: top right, bottom left, bottom right; their text is in the band at each tile's foot.
@@ -114,6 +163,10 @@ namespace Myapp.Tests
                     Assert.True(Holds(painted, new SKRectI(0, 599, 357, 719), new SKColor(255, 235, 59)));
                     Assert.True(Holds(painted, new SKRectI(362, 599, 720, 719), new SKColor(244, 67, 54)));
                     Assert.False(Holds(painted, new SKRectI(362, 237, 720, 357), new SKColor(255, 235, 59)));
+                    // The missing first picture leaves its tile blank; the others are still drawn.
+                    Assert.Equal(SKColors.White, painted.GetPixel(540, 100));
+                    Assert.NotEqual(SKColors.White, painted.GetPixel(178, 450));
+                    Assert.NotEqual(SKColors.White, painted.GetPixel(540, 450));
                 }
             }
         }

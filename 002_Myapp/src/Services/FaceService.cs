@@ -14,7 +14,8 @@ namespace Myapp.Services
 {
     /// <summary>
     /// Detects the face in a page's image through the face-service client, asking for age and
-    /// gender; the first face found is mapped to Face, and none found gives null.
+    /// gender; the first face found is mapped to Face, and none found, or a failed call, gives
+    /// null.
     /// </summary>
     public class FaceService : IFaceService
     {
@@ -44,19 +45,26 @@ namespace Myapp.Services
         {
             return Task.Run(async () =>
             {
-                using (Stream stream = source is IStreamImageSource streamSource
-                    ? await streamSource.GetStreamAsync()
-                    : File.OpenRead(Path.Combine(AppContext.BaseDirectory, ((FileImageSource)source).File)))
+                try
                 {
-                    var client = new FaceServiceRestClient(Seting.Url(Seting.faceapi_endpoint), Seting.faceapi_key);
-                    var face = client.Detect(stream, true, false, new[] { FaceServiceClientFaceAttributeType.Age, FaceServiceClientFaceAttributeType.Gender }).FirstOrDefault();
-                    if (face == null)
-                        return null;
-                    return new Face
+                    using (Stream stream = source is IStreamImageSource streamSource
+                        ? await streamSource.GetStreamAsync()
+                        : File.OpenRead(Path.Combine(AppContext.BaseDirectory, ((FileImageSource)source).File)))
                     {
-                        faceId = face.FaceId.ToString(),
-                        faceAttributes = new FaceAttributes { age = (float)face.FaceAttributes.Age, gender = face.FaceAttributes.Gender }
-                    };
+                        var client = new FaceServiceRestClient(Seting.Url(Seting.faceapi_endpoint), Seting.faceapi_key);
+                        var face = client.Detect(stream, true, false, new[] { FaceServiceClientFaceAttributeType.Age, FaceServiceClientFaceAttributeType.Gender }).FirstOrDefault();
+                        if (face == null)
+                            return null;
+                        return new Face
+                        {
+                            faceId = face.FaceId.ToString(),
+                            faceAttributes = new FaceAttributes { age = (float)face.FaceAttributes.Age, gender = face.FaceAttributes.Gender }
+                        };
+                    }
+                }
+                catch (Exception)
+                {
+                    return null;
                 }
             });
         }

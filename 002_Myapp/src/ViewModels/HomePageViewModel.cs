@@ -225,6 +225,13 @@ namespace Myapp.ViewModels
             IsCheck = true;
 
             Face face = await DependencyService.Get<IFaceService>().GetFace(Homeimage);
+            // No face found, or a failed detection: the busy flag is cleared and the user stays on
+            // this page.
+            if (face == null)
+            {
+                IsCheck = false;
+                return;
+            }
             string faceid = face.faceId;
 
             string mylist = "celebrity";

@@ -262,9 +262,15 @@ namespace Myapp.ViewModels
             // placeholder image set on navigation is sent if no photo was chosen.
             string myface1 = await DependencyService.Get<IFaceService>().GetFaceid(Homeimage);
             string myface2 = await DependencyService.Get<IFaceService>().GetFaceid(Homeimage2);
-            // This returns null on any request or parse failure, and null is passed on to the
-            // result page as "persisted".
+            // This returns null on an error reply or any request or parse failure; then the busy
+            // flags are cleared and the user stays on this page.
             var similar = await GetSimilars(myface1,myface2);
+            if (similar == null)
+            {
+                IsCheck = false;
+                IsCheck2 = false;
+                return;
+            }
             Settings.ShowMe = false;
             
 
@@ -374,13 +380,13 @@ namespace Myapp.ViewModels
         }
 
         /// <summary>
-        /// Posts two face ids to the verify endpoint and deserializes the reply into Similar. Every
-        /// exception is turned into a null result.
+        /// Posts two face ids to the verify endpoint and deserializes the reply into Similar. An
+        /// error reply and every exception are turned into a null result.
         /// </summary>
         private async Task<Similar> GetSimilars(string faceid1, string faceid2)
 
         {
-                HttpClient httpClientProject = new HttpClient();
+                using HttpClient httpClientProject = new HttpClient();
                 httpClientProject.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
                 string uri = Seting.Url(Seting.faceapi_endpoint) + "/verify";
@@ -392,7 +398,8 @@ namespace Myapp.ViewModels
             try
             {
                 StringContent content = new StringContent(myiotdata, Encoding.UTF8, "application/json");
-                var response = await httpClientProject.PostAsync(uri, content);
+                using var response = await httpClientProject.PostAsync(uri, content);
+                if (!response.IsSuccessStatusCode) return null;
                 var m = await response.Content.ReadAsStringAsync();
                 var mple = JsonConvert.DeserializeObject<Similar>(m);
                 return mple;

@@ -254,21 +254,21 @@ namespace Myapp.ViewModels
             float vgap = gap * 3;
             
             // Match bitmaps are null until OnNavigatingTo finishes its downloads, and a failed
-            // download leaves them null; a draw that throws skips the remaining tiles.
+            // download leaves them null; such a tile stays blank and the others are drawn.
             try
             {
 
                 canvas.DrawBitmap(Resultbitmap, SKRect.Create(resStartX, resStartY, resSize, resSize), SKRect.Create(0, 0, size, size));
-                canvas.DrawBitmap(Bitmap1, SKRect.Create(size + space, 0, size, size));
-                canvas.DrawBitmap(Bitmap2, SKRect.Create(0, size + space, size, size));
-                canvas.DrawBitmap(Bitmap3, SKRect.Create(size + space, size + space, size, size));
+                if (Bitmap1 != null) canvas.DrawBitmap(Bitmap1, SKRect.Create(size + space, 0, size, size));
+                if (Bitmap2 != null) canvas.DrawBitmap(Bitmap2, SKRect.Create(0, size + space, size, size));
+                if (Bitmap3 != null) canvas.DrawBitmap(Bitmap3, SKRect.Create(size + space, size + space, size, size));
 
             }
             catch (Exception f) { }
             
             // Translucent black band at the bottom of each match tile so the white name and
             // coloured percentage stay readable over the photo.
-            var gapPaint = new SKPaint
+            using var gapPaint = new SKPaint
             {
                 Color = new SKColor(0, 0, 0, 85),
                 Style = SKPaintStyle.Fill,
@@ -323,49 +323,49 @@ namespace Myapp.ViewModels
                 TextSize = fontsize
             };
 
-			// Confidence arrives as text; Double.Parse uses the current culture, so a "0.75"
-			// string depends on the device's decimal separator. Above 0.5 is green, above 0.2
-			// yellow, otherwise red.
-			if (Double.Parse(Persisted[0].confidence) > 0.5)
+			// Confidence arrives as text with a dot for decimals, so it is parsed with the
+			// invariant culture whatever the device's. Above 0.5 is green, above 0.2 yellow,
+			// otherwise red.
+			if (Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture) > 0.5)
             {
-				canvas.DrawText(Double.Parse(Persisted[0].confidence).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), text21Paint);
+				canvas.DrawText(Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), text21Paint);
 			}
-			else if (Double.Parse(Persisted[0].confidence) > 0.2)
+			else if (Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture) > 0.2)
             {
-				canvas.DrawText(Double.Parse(Persisted[0].confidence).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), text22Paint);
+				canvas.DrawText(Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), text22Paint);
             }
             else
             {
-				canvas.DrawText(Double.Parse(Persisted[0].confidence).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), text23Paint);
+				canvas.DrawText(Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), text23Paint);
             }
 
-            if (Double.Parse(Persisted[1].confidence) > 0.5)
+            if (Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture) > 0.5)
             {
-				canvas.DrawText(Double.Parse(Persisted[1].confidence).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), text21Paint);
+				canvas.DrawText(Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), text21Paint);
             }
-            else if (Double.Parse(Persisted[1].confidence) > 0.2)
+            else if (Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture) > 0.2)
             {
-				canvas.DrawText(Double.Parse(Persisted[1].confidence).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), text22Paint);
+				canvas.DrawText(Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), text22Paint);
             }
             else
             {
-				canvas.DrawText(Double.Parse(Persisted[1].confidence).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), text23Paint);
+				canvas.DrawText(Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), text23Paint);
             }
 
-            if (Double.Parse(Persisted[2].confidence) > 0.5)
+            if (Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture) > 0.5)
             {
-				canvas.DrawText(Double.Parse(Persisted[2].confidence).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), text21Paint);
+				canvas.DrawText(Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), text21Paint);
             }
-            else if (Double.Parse(Persisted[2].confidence) > 0.2)
+            else if (Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture) > 0.2)
             {
-				canvas.DrawText(Double.Parse(Persisted[2].confidence).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), text22Paint);
+				canvas.DrawText(Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), text22Paint);
             }
             else
             {
-				canvas.DrawText(Double.Parse(Persisted[2].confidence).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), text23Paint);
+				canvas.DrawText(Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), text23Paint);
             }
 
-            var textfoot = new SKPaint
+            using var textfoot = new SKPaint
             {
                 Color = SKColors.Gray,
                 IsAntialias = true,

@@ -23,15 +23,15 @@ namespace Myapp.Views
 
             #region image
 
-            // Returning true keeps the timer repeating every 3 seconds for the life of the app,
-            // even after this page is left; each tick redraws the canvas.
+            // The timer repeats every 3 seconds, each tick redrawing the canvas, until the page is
+            // taken off the navigation stack, which clears its Parent.
             Device.StartTimer(new TimeSpan(0, 0, 3), () =>
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     Resultcanvas.InvalidateSurface();
                 });
-                return true;
+                return Parent != null;
             });
 
 

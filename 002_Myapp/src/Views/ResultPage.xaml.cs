@@ -14,8 +14,8 @@ namespace Myapp.Views
             // finishes loading.
             Indiimg.SetBinding(ActivityIndicator.IsRunningProperty, "IsLoading");
             Indiimg.BindingContext = Resultimg;
-            // The timer is never stopped: returning true keeps it firing every three seconds for
-            // the life of the app, even after this page is gone.
+            // The timer fires every three seconds until the page is taken off the navigation
+            // stack, which clears its Parent.
             Device.StartTimer(TimeSpan.FromSeconds(3), () =>
             {
                 Device.BeginInvokeOnMainThread(() =>
@@ -23,7 +23,7 @@ namespace Myapp.Views
                     Resultcanvas.InvalidateSurface();
                 });
 
-                return true;
+                return Parent != null;
             });
         }
 
