@@ -178,6 +178,7 @@ namespace Myapp.ViewModels
                 if (!CrossMedia.Current.IsPickPhotoSupported)
                 {
                     _pageDialogService.DisplayAlertAsync("Photos Not Supported", "Permission not granted to photos", "OK");
+                    return;
                 }
 
                 // Photos are reduced so neither side exceeds 500 pixels, which keeps the upload
@@ -292,18 +293,20 @@ namespace Myapp.ViewModels
             ShowCamera = false;
             try
             {
+                // Plugin.Media must be initialized before its support checks and TakePhotoAsync.
+                await CrossMedia.Current.Initialize();
+
                 if (!CrossMedia.Current.IsTakePhotoSupported)
                 {
                     _pageDialogService.DisplayAlertAsync("Photos Not Supported", "Permission not granted to photos", "OK");
+                    return;
                 }
 
                 if (!CrossMedia.Current.IsCameraAvailable)
                 {
                     _pageDialogService.DisplayAlertAsync("Photos Not Supported", "Permission not granted to photos", "OK");
+                    return;
                 }
-
-                // Plugin.Media must be initialized before TakePhotoAsync can be used.
-                await CrossMedia.Current.Initialize();
 
                 var file = await CrossMedia.Current.TakePhotoAsync(new StoreCameraMediaOptions
                 {

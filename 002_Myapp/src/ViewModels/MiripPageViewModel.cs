@@ -191,11 +191,11 @@ namespace Myapp.ViewModels
 
             try
             {
-                // The alert is not awaited and does not return early, so the pick attempt still
-                // runs. A failure there lands in the outer catch.
+                // Without photo picking the alert is shown and no pick is attempted.
                 if(!CrossMedia.Current.IsPickPhotoSupported)
                 {
                     _pageDialogService.DisplayAlertAsync("Photos Not Supported", "Permission not granted to photos", "OK");
+                    return;
                 }
 
                 // MaxWidthHeight with PhotoSize.MaxWidthHeight limits the longer side to 500
@@ -323,20 +323,21 @@ namespace Myapp.ViewModels
 
             try
             {
+                // Initialize is awaited before the support checks and TakePhotoAsync, so the plugin
+                // is ready before it reports support or the capture is requested.
+                await CrossMedia.Current.Initialize();
 
                 if (!CrossMedia.Current.IsTakePhotoSupported)
                 {
                     _pageDialogService.DisplayAlertAsync("Photos Not Supported", "Permission not granted to photos", "OK");
+                    return;
                 }
 
                 if (!CrossMedia.Current.IsCameraAvailable)
                 {
                     _pageDialogService.DisplayAlertAsync("Photos Not Supported", "Permission not granted to photos", "OK");
+                    return;
                 }
-
-                // Initialize is awaited after the support checks and before TakePhotoAsync, so the
-                // plugin is ready before the capture is requested.
-                await CrossMedia.Current.Initialize();
 
                 var file = await CrossMedia.Current.TakePhotoAsync(new StoreCameraMediaOptions
                 {
