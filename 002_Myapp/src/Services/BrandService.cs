@@ -20,12 +20,12 @@ namespace Myapp.Services
 
         public async Task<IList<Brand>> GetBrands()
         {
-            HttpClient httpClient = new HttpClient();
+            using HttpClient httpClient = new HttpClient();
             httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parse));
 
             try
             {
-                HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listbrand);
+                using HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listbrand);
                 // Blocking on .Result here is after the awaited response; reading the body may
                 // still block the calling thread.
                 var result = response.Content.ReadAsStringAsync().Result;

@@ -20,12 +20,12 @@ namespace Myapp.Services
 
         public async Task<IList<Feat>> GetFeats()
         {
-            HttpClient httpClient = new HttpClient();
+            using HttpClient httpClient = new HttpClient();
             httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parselink));
 
             try
             {
-                HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listlink);
+                using HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listlink);
                 // A non-success status is not checked, so an error page body goes to the JSON
                 // parser and ends in the empty-list path.
                 var result = response.Content.ReadAsStringAsync().Result;

@@ -19,12 +19,12 @@ namespace Myapp.Services
 
         public async Task<IList<Gadget>> GetGadgets()
         {
-			HttpClient httpClient = new HttpClient();
+			using HttpClient httpClient = new HttpClient();
 			httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parse));
 
 			try
 			{
-				HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listgadget);
+				using HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listgadget);
 				var result = response.Content.ReadAsStringAsync().Result;
 
 				var def = new GadgetObject() { };

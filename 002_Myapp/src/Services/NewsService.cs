@@ -20,14 +20,14 @@ namespace Myapp.Services
 
         public async Task<IList<News>> GetNewss()
         {
-            HttpClient httpClient = new HttpClient();
+            using HttpClient httpClient = new HttpClient();
             httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parsenews));
 
             try
             {
                 // The store and limit values are fixed in the request, so only that feed and count
                 // are ever fetched.
-                HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listnews);
+                using HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listnews);
                 var result = response.Content.ReadAsStringAsync().Result;
 
                 var def = new NewsObject() { };

@@ -20,14 +20,14 @@ namespace Myapp.Services
 
 		public async Task<IList<Store>> GetStores(object brand)
 		{
-			HttpClient httpClient = new HttpClient();
+			using HttpClient httpClient = new HttpClient();
 			httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parse));
 
 			try
 			{
                 // The brand is appended unescaped through its ToString, so a null brand sends an
                 // empty filter.
-                HttpResponseMessage response = await httpClient.GetAsync(Seting.url_liststore + brand);
+                using HttpResponseMessage response = await httpClient.GetAsync(Seting.url_liststore + brand);
 				var result = response.Content.ReadAsStringAsync().Result;
 
 				var def = new StoreObject() { };
@@ -55,12 +55,12 @@ namespace Myapp.Services
         /// </summary>
         public async Task<IList<Store>> GetStores2(object gadget)
 		{
-			HttpClient httpClient = new HttpClient();
+			using HttpClient httpClient = new HttpClient();
 			httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parse));
 
 			try
 			{
-                HttpResponseMessage response = await httpClient.GetAsync(Seting.url_liststore2 + gadget);
+                using HttpResponseMessage response = await httpClient.GetAsync(Seting.url_liststore2 + gadget);
 				var result = response.Content.ReadAsStringAsync().Result;
 
 				var def = new StoreObject() { };

@@ -340,7 +340,7 @@ namespace Myapp.ViewModels
         {
             try
             {
-                HttpClient handler = new HttpClient();
+                using HttpClient handler = new HttpClient();
                 handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
                 string url = Seting.Url(Seting.faceapi_endpoint) + "/findsimilars";
@@ -349,7 +349,7 @@ namespace Myapp.ViewModels
                 // characters. Up to three candidates are returned using matchFace mode.
                 string str = "{\"faceId\": \"" + faceid + "\", \"largeFaceListId\": \"celebrity\", \"maxNumOfCandidatesReturned\": 3, \"mode\": \"matchFace\"}";
                 HttpContent httpContent = new StringContent(str, Encoding.UTF8, "application/json");
-                HttpResponseMessage response = await handler.PostAsync(url, httpContent);
+                using HttpResponseMessage response = await handler.PostAsync(url, httpContent);
 
                 Similar[] result = JsonConvert.DeserializeObject<Similar[]>(await response.Content.ReadAsStringAsync());
 
@@ -376,14 +376,14 @@ namespace Myapp.ViewModels
         {
             try
             {
-                HttpClient handler = new HttpClient();
+                using HttpClient handler = new HttpClient();
                 handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
                 string url = Seting.Url(Seting.faceapi_endpoint) + "/findsimilars";
 
                 string str = "{\"faceId\": \"" + faceid + "\", \"largeFaceListId\": \"" + flist + "\", \"maxNumOfCandidatesReturned\": 3, \"mode\": \"matchFace\"}";
                 HttpContent httpContent = new StringContent(str, Encoding.UTF8, "application/json");
-                HttpResponseMessage response = await handler.PostAsync(url, httpContent);
+                using HttpResponseMessage response = await handler.PostAsync(url, httpContent);
 
                 Similar[] result = JsonConvert.DeserializeObject<Similar[]>(await response.Content.ReadAsStringAsync());
 
@@ -410,12 +410,12 @@ namespace Myapp.ViewModels
         {
             try
             {
-                HttpClient handler = new HttpClient();
+                using HttpClient handler = new HttpClient();
                 handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
                 string url = Seting.Url(Seting.faceapi_endpoint) + "/largefacelists/" + listid + "/persistedfaces/" + faceid;
 
-                HttpResponseMessage response = await handler.GetAsync(url);
+                using HttpResponseMessage response = await handler.GetAsync(url);
 
                 Celebrity result = JsonConvert.DeserializeObject<Celebrity>(response.Content.ReadAsStringAsync().Result);
 

@@ -230,7 +230,7 @@ namespace Myapp.ViewModels
 
             }
 
-            var shadowpaint = new SKPaint()
+            using var shadowpaint = new SKPaint()
             {
                 Color = new SKColor(0, 0, 0, 34),
                 Style = SKPaintStyle.Fill
@@ -240,7 +240,7 @@ namespace Myapp.ViewModels
             // width of both squares plus the gap.
             canvas.DrawRect(SKRect.Create(0, size + space, size + space + size, marginBottom + padding), shadowpaint);
 
-            var paint = new SKPaint()
+            using var paint = new SKPaint()
             {
                 Color = new SKColor(76, 175, 80),
                 IsAntialias = true,
@@ -250,7 +250,7 @@ namespace Myapp.ViewModels
                 TextSize = tops
             };
 
-            var paintyellow = new SKPaint()
+            using var paintyellow = new SKPaint()
             {
                 Color = new SKColor(255, 235, 59),
                 IsAntialias = true,
@@ -260,7 +260,7 @@ namespace Myapp.ViewModels
                 TextSize = tops
             };
 
-            var paintred = new SKPaint()
+            using var paintred = new SKPaint()
             {
                 Color = new SKColor(244, 67, 54),
                 IsAntialias = true,
@@ -290,7 +290,7 @@ namespace Myapp.ViewModels
 
             }
 
-            var brandpaint = new SKPaint()
+            using var brandpaint = new SKPaint()
             {
                 Color = SKColors.Gray,
                 IsAntialias = true,
@@ -308,11 +308,13 @@ namespace Myapp.ViewModels
 
             try
             {
+                // The snapshot is taken after all drawing so the saved PNG matches the screen.
+                // PNG ignores the quality value of 100.
                 using (Stream stream = File.Create(filename))
+                using (var snapshot = surface.Snapshot())
+                using (var png = snapshot.Encode(SKEncodedImageFormat.Png, 100))
                 {
-                    // The snapshot is taken after all drawing so the saved PNG matches the screen.
-                    // PNG ignores the quality value of 100.
-                    surface.Snapshot().Encode(SKEncodedImageFormat.Png, 100).SaveTo(stream);
+                    png.SaveTo(stream);
                 }
             }
             catch (Exception e)
@@ -334,7 +336,7 @@ namespace Myapp.ViewModels
 
         private async Task<SKBitmap> GetBitmap(string url)
         {
-            HttpClient httpClient = new HttpClient();
+            using HttpClient httpClient = new HttpClient();
             // Spaces in url are replaced with %20. No other characters are escaped.
             string u = "http://www.photos.example/cognitive/" + url.Replace(" ", "%20") + ".jpg";
             try

@@ -279,7 +279,7 @@ namespace Myapp.ViewModels
             canvas.DrawRect(SKRect.Create((size + space), (size + space + size - mygap), size, mygap), gapPaint);
 
 
-            var text1Paint = new SKPaint
+            using var text1Paint = new SKPaint
             {
                 Color = new SKColor(255, 255, 255),
                 IsAntialias = true,
@@ -294,7 +294,7 @@ namespace Myapp.ViewModels
 			canvas.DrawText(Persisted[1].userData, new SKPoint(gap, (size + space + size - gap)), text1Paint);
 			canvas.DrawText(Persisted[2].userData, new SKPoint((size + space + gap), (size + space + size - gap)), text1Paint);
 
-            var text21Paint = new SKPaint
+            using var text21Paint = new SKPaint
             {
                 Color = new SKColor(76, 175, 80),
                 IsAntialias = true,
@@ -304,7 +304,7 @@ namespace Myapp.ViewModels
                 TextSize = fontsize
             };
 
-            var text22Paint = new SKPaint
+            using var text22Paint = new SKPaint
             {
                 Color = new SKColor(255, 235, 59),
                 IsAntialias = true,
@@ -313,7 +313,7 @@ namespace Myapp.ViewModels
                 FakeBoldText = true,
                 TextSize = fontsize
             };
-            var text23Paint = new SKPaint
+            using var text23Paint = new SKPaint
             {
                 Color = new SKColor(244, 67, 54),
                 IsAntialias = true,
@@ -383,8 +383,10 @@ namespace Myapp.ViewModels
             try
             {
                 using (var stream = File.Create(filePath))
+                using (var snapshot = surface.Snapshot())
+                using (var png = snapshot.Encode(SKEncodedImageFormat.Png, 100))
                 {
-                    surface.Snapshot().Encode(SKEncodedImageFormat.Png, 100).SaveTo(stream);
+                    png.SaveTo(stream);
                 }
             }
             catch (Exception f)
@@ -415,7 +417,7 @@ namespace Myapp.ViewModels
         /// </summary>
         private async Task<SKBitmap> GetBitmap(string url)
         {
-            HttpClient httpClient = new HttpClient();
+            using HttpClient httpClient = new HttpClient();
 
             string requestUri = Seting.Url("http://www.contenthost.example/cognitive/") + url.Replace(" ", "%20") + ".jpg";
             try
