@@ -2,6 +2,7 @@ using Myapp.Data;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -20,14 +21,14 @@ namespace Myapp.Services
 
         public async Task<IList<Gimage>> GetGimages(object query)
         {
-			HttpClient httpClient = new HttpClient();
+			using HttpClient httpClient = new HttpClient();
 			httpClient.BaseAddress = new Uri(Seting.Url(Seting.url_parsegimage));
 
 			try
 			{
-				// The query is appended unescaped through its ToString, so spaces or ampersands in
-				// it change the request.
-				HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listgimage + query);
+				// The query's ToString is form-encoded, spaces turned into '+', so ampersands or
+				// equals signs in it stay part of the search text.
+				using HttpResponseMessage response = await httpClient.GetAsync(Seting.url_listgimage + WebUtility.UrlEncode(query.ToString()));
 				var result = response.Content.ReadAsStringAsync().Result;
 
 				var def = new GimageItems() { };

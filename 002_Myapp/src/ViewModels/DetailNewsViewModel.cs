@@ -78,8 +78,8 @@ namespace Myapp.ViewModels
         }
 
         /// <summary>
-        /// An empty or null image triggers a search on custom2, lowercased and with spaces turned
-        /// into '+'. The result's http form is used, and the first hit is taken if there is one.
+        /// An empty or null image triggers a search on custom2, lowercased. The result's http form
+        /// is used, and the first hit is taken if there is one.
         /// </summary>
         public async void GetItem()
         {
@@ -89,7 +89,7 @@ namespace Myapp.ViewModels
                 // when no image was found.
                 Datavisible = false;
                 Isrunning = true;
-                IList<Gimage> gimages = await _gimageService.GetGimages(Newsx.custom2.ToLower().Replace(" ", "+"));
+                IList<Gimage> gimages = await _gimageService.GetGimages(Newsx.custom2.ToLower());
                 try
                 {
                     Newsximage = gimages[0].link.Replace("https", "http");
