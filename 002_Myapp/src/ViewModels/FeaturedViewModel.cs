@@ -35,18 +35,18 @@ namespace Myapp.ViewModels
 			}
 		}
 
-		ObservableCollection<Feat> cs;
+		ObservableCollection<Feat> _feats;
 
         public ObservableCollection<Feat> Feats
 		{
-			get { return cs; }
+			get { return _feats; }
 			set
 			{
 				// Assigning the same collection again raises no change notification.
-				if (Equals(cs, value))
+				if (Equals(_feats, value))
 					return;
 
-				cs = value;
+				_feats = value;
 
 				OnPropertyChanged();
 			}

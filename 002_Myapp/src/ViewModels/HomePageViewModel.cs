@@ -340,20 +340,18 @@ namespace Myapp.ViewModels
         {
             try
             {
-                using HttpClient handler = new HttpClient();
-                handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
+                using HttpClient httpClient = new HttpClient();
+                httpClient.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
                 string url = Seting.Url(Seting.faceapi_endpoint) + "/findsimilars";
 
                 // The JSON is built by string concatenation, so faceid must not contain quote
                 // characters. Up to three candidates are returned using matchFace mode.
-                string str = "{\"faceId\": \"" + faceid + "\", \"largeFaceListId\": \"celebrity\", \"maxNumOfCandidatesReturned\": 3, \"mode\": \"matchFace\"}";
-                HttpContent httpContent = new StringContent(str, Encoding.UTF8, "application/json");
-                using HttpResponseMessage response = await handler.PostAsync(url, httpContent);
+                string json = "{\"faceId\": \"" + faceid + "\", \"largeFaceListId\": \"celebrity\", \"maxNumOfCandidatesReturned\": 3, \"mode\": \"matchFace\"}";
+                HttpContent httpContent = new StringContent(json, Encoding.UTF8, "application/json");
+                using HttpResponseMessage response = await httpClient.PostAsync(url, httpContent);
 
-                Similar[] result = JsonConvert.DeserializeObject<Similar[]>(await response.Content.ReadAsStringAsync());
-
-                return result;
+                return JsonConvert.DeserializeObject<Similar[]>(await response.Content.ReadAsStringAsync());
             }
             catch (HttpRequestException ex)
             {
@@ -376,18 +374,16 @@ namespace Myapp.ViewModels
         {
             try
             {
-                using HttpClient handler = new HttpClient();
-                handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
+                using HttpClient httpClient = new HttpClient();
+                httpClient.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
                 string url = Seting.Url(Seting.faceapi_endpoint) + "/findsimilars";
 
-                string str = "{\"faceId\": \"" + faceid + "\", \"largeFaceListId\": \"" + flist + "\", \"maxNumOfCandidatesReturned\": 3, \"mode\": \"matchFace\"}";
-                HttpContent httpContent = new StringContent(str, Encoding.UTF8, "application/json");
-                using HttpResponseMessage response = await handler.PostAsync(url, httpContent);
+                string json = "{\"faceId\": \"" + faceid + "\", \"largeFaceListId\": \"" + flist + "\", \"maxNumOfCandidatesReturned\": 3, \"mode\": \"matchFace\"}";
+                HttpContent httpContent = new StringContent(json, Encoding.UTF8, "application/json");
+                using HttpResponseMessage response = await httpClient.PostAsync(url, httpContent);
 
-                Similar[] result = JsonConvert.DeserializeObject<Similar[]>(await response.Content.ReadAsStringAsync());
-
-                return result;
+                return JsonConvert.DeserializeObject<Similar[]>(await response.Content.ReadAsStringAsync());
             }
             catch (HttpRequestException ex)
             {
@@ -410,16 +406,14 @@ namespace Myapp.ViewModels
         {
             try
             {
-                using HttpClient handler = new HttpClient();
-                handler.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
+                using HttpClient httpClient = new HttpClient();
+                httpClient.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
                 string url = Seting.Url(Seting.faceapi_endpoint) + "/largefacelists/" + listid + "/persistedfaces/" + faceid;
 
-                using HttpResponseMessage response = await handler.GetAsync(url);
+                using HttpResponseMessage response = await httpClient.GetAsync(url);
 
-                Celebrity result = JsonConvert.DeserializeObject<Celebrity>(response.Content.ReadAsStringAsync().Result);
-
-                return result;
+                return JsonConvert.DeserializeObject<Celebrity>(response.Content.ReadAsStringAsync().Result);
             }
             catch (HttpRequestException ex)
             {

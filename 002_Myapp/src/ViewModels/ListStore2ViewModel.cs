@@ -21,7 +21,7 @@ namespace Myapp.ViewModels
         private DelegateCommand<Store> _selectedCommand;
         private DelegateCommand _searchCommand;
         private ObservableCollection<Store> Sourcestores;
-        private ObservableCollection<Store> gl;
+        private ObservableCollection<Store> _stores;
 
         public DelegateCommand<Store> SelectedCommand =>
             _selectedCommand ?? (_selectedCommand = new DelegateCommand<Store>(ItemSelected));
@@ -30,16 +30,16 @@ namespace Myapp.ViewModels
 
         public ObservableCollection<Store> Stores
         {
-            get => gl;
+            get => _stores;
             set
             {
                 // Reference equality, so a new collection with the same items still raises the
                 // change notification.
-                if (Equals(gl, value))
+                if (Equals(_stores, value))
                 {
                     return;
                 }
-                gl = value;
+                _stores = value;
                 OnPropertyChanged(nameof(Stores));
             }
         }
@@ -71,8 +71,8 @@ namespace Myapp.ViewModels
                 // Filters from the full loaded list rather than the current view, so widening the
                 // search brings items back; a null Searchtext, null brand or unloaded list throws
                 // and falls to the catch.
-                var tryItems = Sourcestores.Where(t => t.brand.ToLower().Contains(Searchtext.ToLower())).ToList();
-                Stores = new ObservableCollection<Store>(tryItems);
+                var filtereditems = Sourcestores.Where(t => t.brand.ToLower().Contains(Searchtext.ToLower())).ToList();
+                Stores = new ObservableCollection<Store>(filtereditems);
             }
             catch (Exception)
             {

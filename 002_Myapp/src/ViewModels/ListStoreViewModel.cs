@@ -21,7 +21,7 @@ namespace Myapp.ViewModels
         private DelegateCommand<Store> _selectedCommand;
         private DelegateCommand _searchCommand;
         private ObservableCollection<Store> Sourcestores;
-        private ObservableCollection<Store> gy;
+        private ObservableCollection<Store> _stores;
 
         public DelegateCommand<Store> SelectedCommand =>
             _selectedCommand ?? (_selectedCommand = new DelegateCommand<Store>(ItemSelected));
@@ -30,16 +30,16 @@ namespace Myapp.ViewModels
 
         public ObservableCollection<Store> Stores
         {
-            get => gy;
+            get => _stores;
             set
             {
                 // Reference equality, so a new collection with the same items still raises the
                 // change notification.
-                if (Equals(gy, value))
+                if (Equals(_stores, value))
                 {
                     return;
                 }
-                gy = value;
+                _stores = value;
                 OnPropertyChanged(nameof(Stores));
             }
         }
@@ -70,8 +70,8 @@ namespace Myapp.ViewModels
             {
                 // Searches the stored full list, not the filtered one, and matches on gadget; a
                 // null Searchtext, null gadget or unloaded list throws and falls to the catch.
-                var tryItems = Sourcestores.Where(t => t.gadget.ToLower().Contains(Searchtext.ToLower())).ToList();
-                Stores = new ObservableCollection<Store>(tryItems);
+                var filtereditems = Sourcestores.Where(t => t.gadget.ToLower().Contains(Searchtext.ToLower())).ToList();
+                Stores = new ObservableCollection<Store>(filtereditems);
             }
             catch (Exception)
             {

@@ -385,25 +385,22 @@ namespace Myapp.ViewModels
         /// error reply and every exception are turned into a null result.
         /// </summary>
         private async Task<Similar> GetSimilars(string faceid1, string faceid2)
-
         {
-                using HttpClient httpClientProject = new HttpClient();
-                httpClientProject.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
+            using HttpClient httpClient = new HttpClient();
+            httpClient.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", Seting.faceapi_key);
 
-                string uri = Seting.Url(Seting.faceapi_endpoint) + "/verify";
+            string uri = Seting.Url(Seting.faceapi_endpoint) + "/verify";
 
-                // The JSON is built by string concatenation. A null id becomes an empty string
-                // value, and the ids are inserted without escaping.
-                string myiotdata = "{\""+"faceId1"+"\": \"" + faceid1 + "\", \""+"faceId2"+"\": \"" + faceid2 + "\"}";
+            // The JSON is built by string concatenation. A null id becomes an empty string
+            // value, and the ids are inserted without escaping.
+            string json = "{\"faceId1\": \"" + faceid1 + "\", \"faceId2\": \"" + faceid2 + "\"}";
 
             try
             {
-                StringContent content = new StringContent(myiotdata, Encoding.UTF8, "application/json");
-                using var response = await httpClientProject.PostAsync(uri, content);
+                StringContent content = new StringContent(json, Encoding.UTF8, "application/json");
+                using var response = await httpClient.PostAsync(uri, content);
                 if (!response.IsSuccessStatusCode) return null;
-                var m = await response.Content.ReadAsStringAsync();
-                var mple = JsonConvert.DeserializeObject<Similar>(m);
-                return mple;
+                return JsonConvert.DeserializeObject<Similar>(await response.Content.ReadAsStringAsync());
 
             }
             catch (HttpRequestException httpRequestException)

@@ -216,8 +216,8 @@ namespace Myapp.ViewModels
             // 45 pixels.
             float tops = (float)(bWidth * 0.06);
             float padding = (float)(bWidth * 0.02);
-            float paddingBottom = (float)(padding * 6);
-            float marginBottom = (float)(padding * 4);
+            float paddingBottom = padding * 6;
+            float marginBottom = padding * 4;
             float fonttext = (float)(bWidth * 0.045);
 
             try
@@ -240,7 +240,7 @@ namespace Myapp.ViewModels
             // width of both squares plus the gap.
             canvas.DrawRect(SKRect.Create(0, size + space, size + space + size, marginBottom + padding), shadowpaint);
 
-            using var paint = new SKPaint()
+            using var paintgreen = new SKPaint()
             {
                 Color = new SKColor(76, 175, 80),
                 IsAntialias = true,
@@ -276,7 +276,7 @@ namespace Myapp.ViewModels
             if (double.Parse(Persisted.confidence, CultureInfo.InvariantCulture) > 0.5)
             {
                 // The "P" format multiplies by 100. For example, 0.8765 is drawn as "87.65 %".
-                canvas.DrawText(double.Parse(Persisted.confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint(size + (space / 2), size + marginBottom), paint);
+                canvas.DrawText(double.Parse(Persisted.confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint(size + (space / 2), size + marginBottom), paintgreen);
 
             }
             else if(double.Parse(Persisted.confidence, CultureInfo.InvariantCulture) > 0.2)
@@ -338,10 +338,10 @@ namespace Myapp.ViewModels
         {
             using HttpClient httpClient = new HttpClient();
             // Spaces in url are replaced with %20. No other characters are escaped.
-            string u = "http://www.photos.example/cognitive/" + url.Replace(" ", "%20") + ".jpg";
+            string requestUri = "http://www.photos.example/cognitive/" + url.Replace(" ", "%20") + ".jpg";
             try
             {
-                return SKBitmap.Decode(new System.IO.MemoryStream(await httpClient.GetByteArrayAsync(u)));
+                return SKBitmap.Decode(new MemoryStream(await httpClient.GetByteArrayAsync(requestUri)));
 
             }
             catch (Exception e)

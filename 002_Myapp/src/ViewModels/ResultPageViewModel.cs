@@ -294,7 +294,7 @@ namespace Myapp.ViewModels
 			canvas.DrawText(Persisted[1].userData, new SKPoint(gap, (size + space + size - gap)), text1Paint);
 			canvas.DrawText(Persisted[2].userData, new SKPoint((size + space + gap), (size + space + size - gap)), text1Paint);
 
-            using var text21Paint = new SKPaint
+            using var paintgreen = new SKPaint
             {
                 Color = new SKColor(76, 175, 80),
                 IsAntialias = true,
@@ -304,7 +304,7 @@ namespace Myapp.ViewModels
                 TextSize = fontsize
             };
 
-            using var text22Paint = new SKPaint
+            using var paintyellow = new SKPaint
             {
                 Color = new SKColor(255, 235, 59),
                 IsAntialias = true,
@@ -313,7 +313,7 @@ namespace Myapp.ViewModels
                 FakeBoldText = true,
                 TextSize = fontsize
             };
-            using var text23Paint = new SKPaint
+            using var paintred = new SKPaint
             {
                 Color = new SKColor(244, 67, 54),
                 IsAntialias = true,
@@ -328,41 +328,41 @@ namespace Myapp.ViewModels
 			// otherwise red.
 			if (Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture) > 0.5)
             {
-				canvas.DrawText(Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), text21Paint);
+				canvas.DrawText(Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), paintgreen);
 			}
 			else if (Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture) > 0.2)
             {
-				canvas.DrawText(Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), text22Paint);
+				canvas.DrawText(Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), paintyellow);
             }
             else
             {
-				canvas.DrawText(Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), text23Paint);
+				canvas.DrawText(Double.Parse(Persisted[0].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size - vgap)), paintred);
             }
 
             if (Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture) > 0.5)
             {
-				canvas.DrawText(Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), text21Paint);
+				canvas.DrawText(Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), paintgreen);
             }
             else if (Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture) > 0.2)
             {
-				canvas.DrawText(Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), text22Paint);
+				canvas.DrawText(Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), paintyellow);
             }
             else
             {
-				canvas.DrawText(Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), text23Paint);
+				canvas.DrawText(Double.Parse(Persisted[1].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint(gap, (size + space + size - vgap)), paintred);
             }
 
             if (Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture) > 0.5)
             {
-				canvas.DrawText(Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), text21Paint);
+				canvas.DrawText(Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), paintgreen);
             }
             else if (Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture) > 0.2)
             {
-				canvas.DrawText(Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), text22Paint);
+				canvas.DrawText(Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), paintyellow);
             }
             else
             {
-				canvas.DrawText(Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), text23Paint);
+				canvas.DrawText(Double.Parse(Persisted[2].confidence, CultureInfo.InvariantCulture).ToString("P", CultureInfo.InvariantCulture), new SKPoint((size + space + gap), (size + space + size - vgap)), paintred);
             }
 
             using var textfoot = new SKPaint

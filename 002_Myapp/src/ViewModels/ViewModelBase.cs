@@ -126,22 +126,22 @@ namespace Myapp.ViewModels
         {
             NavigationService = navigationService;
 
-            Primarycolor = Color.FromHex("2196F3");
+            Primarycolor = Color.FromHex(Seting.color_primary);
 
-            Plightcolor = Color.FromHex("BBDEFB");
+            Plightcolor = Color.FromHex(Seting.color_primarylight);
 
-            Pdarkcolor = Color.FromHex("1976D2");
+            Pdarkcolor = Color.FromHex(Seting.color_primarydark);
 
 
-            Headercolor = Color.FromHex("9E9E9E");
-            Footercolor = Color.FromHex("757575");
+            Headercolor = Color.FromHex(Seting.color_header);
+            Footercolor = Color.FromHex(Seting.color_footer);
 
 
             // Ads are skipped when BuyApp contains "Buy"; otherwise one is shown on every fourth
             // view model created, counting from a ShowAds value of 0.
             if (!Settings.BuyApp.Contains("Buy"))
             {
-                if (Settings.ShowAds % 4 == 0) DependencyService.Get<IAdmobService>().Show();
+                if (Settings.ShowAds % Seting.admobinter_mod == 0) DependencyService.Get<IAdmobService>().Show();
                 Settings.ShowAds++;
             }
         }

@@ -24,31 +24,31 @@ namespace Myapp.Views
         {
             // Assumes the page's BindingContext is a MiripPageViewModel; any other context throws
             // InvalidCastException on press.
-            var detailsVM = (ViewModels.MiripPageViewModel)BindingContext;
-            detailsVM.BrowseCommand.Execute();
+            var context = (ViewModels.MiripPageViewModel)BindingContext;
+            context.BrowseCommand.Execute();
         }
         private void Check_Pressed(object sender, EventArgs e)
         {
-            var detailsVM = (ViewModels.MiripPageViewModel)BindingContext;
-            detailsVM.DetectCommand.Execute();
+            var context = (ViewModels.MiripPageViewModel)BindingContext;
+            context.DetectCommand.Execute();
         }
         private void Pick_Pressed(object sender, EventArgs e)
         {
-            var detailsVM = (ViewModels.MiripPageViewModel)BindingContext;
-            detailsVM.PickCommand.Execute();
+            var context = (ViewModels.MiripPageViewModel)BindingContext;
+            context.PickCommand.Execute();
         }
         /// <summary>
         /// Both pick buttons share ShowPick, so they appear and hide together.
         /// </summary>
         private void Pick2_Pressed(object sender, EventArgs e)
         {
-            var detailsVM = (ViewModels.MiripPageViewModel)BindingContext;
-            detailsVM.Pick2Command.Execute();
+            var context = (ViewModels.MiripPageViewModel)BindingContext;
+            context.Pick2Command.Execute();
         }
         private void Camera_Pressed(object sender, EventArgs e)
         {
-            var detailsVM = (ViewModels.MiripPageViewModel)BindingContext;
-            detailsVM.CameraCommand.Execute();
+            var context = (ViewModels.MiripPageViewModel)BindingContext;
+            context.CameraCommand.Execute();
         }
     }
 }
