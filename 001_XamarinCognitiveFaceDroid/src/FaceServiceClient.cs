@@ -282,15 +282,15 @@ namespace Xamarin.Cognitive.Face.Droid
         internal static new IntPtr java_class_handle;
         internal static new IntPtr class_ref {
             get {
-                // The Java constants here are lower camel case, matchFace and matchPerson, unlike
-                // the attribute constants. The strings passed to JNI must keep that spelling even
-                // though the C# properties are capitalised.
                 return JNIEnv.FindClass ("com/microsoft/projectoxford/face/FaceServiceClient$FindSimilarMatchMode", ref java_class_handle);
             }
         }
 
         static IntPtr id_valueOf_Ljava_lang_String_;
         static IntPtr id_values;
+        // The Java constants here are lower camel case, matchFace and matchPerson, unlike
+        // the attribute constants. The strings passed to JNI must keep that spelling even
+        // though the C# properties are capitalised.
         // Metadata.xml XPath field reference: path="/api/package[@name='com.microsoft.projectoxford.face']/enum[@name='FaceServiceClient.FindSimilarMatchMode']/field[@name='matchFace']"
         [Register ("matchFace")]
         public static global::Xamarin.Cognitive.Face.Droid.FaceServiceClientFindSimilarMatchMode MatchFace {

@@ -891,14 +891,14 @@ namespace Xamarin.Cognitive.Face.Droid
             global::System.IO.Stream p0 = global::Android.Runtime.InputStreamInvoker.FromJniHandle (native_imageStream, JniHandleOwnership.DoNotTransfer);
             // Copies the Java attribute array into a new managed array. A null Java array gives
             // null.
-            global::Xamarin.Cognitive.Face.Droid.FaceServiceClientFaceAttributeType[] p4 = (global::Xamarin.Cognitive.Face.Droid.FaceServiceClientFaceAttributeType[]) JNIEnv.GetArray (native_returnFaceAttributes, JniHandleOwnership.DoNotTransfer, typeof (global::Xamarin.Cognitive.Face.Droid.FaceServiceClientFaceAttributeType));
+            global::Xamarin.Cognitive.Face.Droid.FaceServiceClientFaceAttributeType[] p3 = (global::Xamarin.Cognitive.Face.Droid.FaceServiceClientFaceAttributeType[]) JNIEnv.GetArray (native_returnFaceAttributes, JniHandleOwnership.DoNotTransfer, typeof (global::Xamarin.Cognitive.Face.Droid.FaceServiceClientFaceAttributeType));
             // The managed result array is copied into a new Java array, and its local reference is
             // returned to the Java caller.
-            IntPtr __ret = JNIEnv.NewArray (__this.Detect (p0, returnFaceId, returnFaceLandmarks, p4));
+            IntPtr __ret = JNIEnv.NewArray (__this.Detect (p0, returnFaceId, returnFaceLandmarks, p3));
             // Copies back any elements the override replaced in the attribute array, so that the
             // Java caller's array reflects them.
-            if (p4 != null)
-                JNIEnv.CopyArray (p4, native_returnFaceAttributes);
+            if (p3 != null)
+                JNIEnv.CopyArray (p3, native_returnFaceAttributes);
             return __ret;
         }
 

@@ -356,8 +356,7 @@ namespace Xamarin.Cognitive.Face.Droid.Common
             }
         }
         /// <summary>
-        /// Unlike the other ID caches in these files, this one is private. It is used only by the
-        /// Error property.
+        /// Used only by the Error property.
         /// </summary>
         static IntPtr id_error_Lcom_microsoft_projectoxford_face_common_ClientError_;
 

@@ -40,7 +40,7 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 					hairColor_jfieldId = JNIEnv.GetFieldID (class_ref, "hairColor", "[Lcom/microsoft/projectoxford/face/contract/Hair$HairColor;");
 				// The Java array is wrapped, not copied element by element here, and the local
 				// reference from GetObjectField is handed over so the wrapper owns its release.
-				return (IList<global::Xamarin.Cognitive.Face.Droid.Contract.Hair.HairColors>) global::Android.Runtime.JavaArray<global::Xamarin.Cognitive.Face.Droid.Contract.Hair.HairColors>.FromJniHandle (JNIEnv.GetObjectField (Handle, hairColor_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<global::Xamarin.Cognitive.Face.Droid.Contract.Hair.HairColors>.FromJniHandle (JNIEnv.GetObjectField (Handle, hairColor_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (hairColor_jfieldId == IntPtr.Zero)
@@ -197,8 +197,8 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 			
 			static IntPtr java_class_handle;
 			/// <summary>
-			/// `new` hides the outer Hair.class_ref so this nested type resolves its own Java
-			/// class, Hair$HairColor.
+			/// Its own class_ref shadows the outer Hair.class_ref, so this nested type resolves its
+			/// own Java class, Hair$HairColor.
 			/// </summary>
 			internal static new IntPtr class_ref {
 				get {
@@ -367,7 +367,7 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				#pragma warning disable 169
 				static IntPtr id_values;
 				[global::Android.Runtime.Register ("values", "()[Lcom/microsoft/projectoxford/face/contract/Hair$HairColor$HairColorType;", "")]
-				public static new unsafe global::Xamarin.Cognitive.Face.Droid.Contract.Hair.HairColors.HairColorType[] Values ()
+				public static unsafe global::Xamarin.Cognitive.Face.Droid.Contract.Hair.HairColors.HairColorType[] Values ()
 				{
 					if (id_values == IntPtr.Zero)
 						id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/microsoft/projectoxford/face/contract/Hair$HairColor$HairColorType;");
@@ -379,8 +379,8 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 				
 				static IntPtr java_class_handle;
 				/// <summary>
-				/// `new` hides the class_ref of the enclosing types so constants and methods
-				/// resolve against Hair$HairColor$HairColorType.
+				/// Its own class_ref shadows the class_ref of the enclosing types, so constants and
+				/// methods resolve against Hair$HairColor$HairColorType.
 				/// </summary>
 				internal static new IntPtr class_ref {
 					get {

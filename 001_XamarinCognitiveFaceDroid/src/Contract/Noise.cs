@@ -49,10 +49,10 @@ public class Noise : Java.Lang.Object
 				{
 					High_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "High", "Lcom/microsoft/projectoxford/face/contract/Noise$NoiseLevel;");
 				}
-				IntPtr objectField = JNIEnv.GetStaticObjectField(class_ref, High_jfieldId);
+				IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, High_jfieldId);
 				// The returned local reference is handed to GetObject, which takes ownership, so
 				// no separate DeleteLocalRef follows.
-				return GetObject<NoiseLevels>(objectField, JniHandleOwnership.TransferLocalRef);
+				return GetObject<NoiseLevels>(__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -65,8 +65,8 @@ public class Noise : Java.Lang.Object
 				{
 					Low_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "Low", "Lcom/microsoft/projectoxford/face/contract/Noise$NoiseLevel;");
 				}
-				IntPtr objectField = JNIEnv.GetStaticObjectField(class_ref, Low_jfieldId);
-				return GetObject<NoiseLevels>(objectField, JniHandleOwnership.TransferLocalRef);
+				IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, Low_jfieldId);
+				return GetObject<NoiseLevels>(__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -79,8 +79,8 @@ public class Noise : Java.Lang.Object
 				{
 					Medium_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "Medium", "Lcom/microsoft/projectoxford/face/contract/Noise$NoiseLevel;");
 				}
-				IntPtr objectField = JNIEnv.GetStaticObjectField(class_ref, Medium_jfieldId);
-				return GetObject<NoiseLevels>(objectField, JniHandleOwnership.TransferLocalRef);
+				IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, Medium_jfieldId);
+				return GetObject<NoiseLevels>(__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -104,16 +104,16 @@ public class Noise : Java.Lang.Object
 			}
 			// The Java string is a local reference owned here and deleted in finally, even when
 			// valueOf throws for a name that is not a constant.
-			IntPtr intPtr = JNIEnv.NewString(p0);
+			IntPtr native_p0 = JNIEnv.NewString(p0);
 			try
 			{
-				JValue* ptr = stackalloc JValue[1];
-				ptr[0] = new JValue(intPtr);
-				return GetObject<NoiseLevels>(JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, ptr), JniHandleOwnership.TransferLocalRef);
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(native_p0);
+				return GetObject<NoiseLevels>(JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_p0);
 			}
 		}
 
@@ -153,8 +153,8 @@ public class Noise : Java.Lang.Object
 			{
 				noiseLevel_jfieldId = JNIEnv.GetFieldID(class_ref, "noiseLevel", "Lcom/microsoft/projectoxford/face/contract/Noise$NoiseLevel;");
 			}
-			IntPtr objectField = JNIEnv.GetObjectField(base.Handle, noiseLevel_jfieldId);
-			return GetObject<NoiseLevels>(objectField, JniHandleOwnership.TransferLocalRef);
+			IntPtr __ret = JNIEnv.GetObjectField(base.Handle, noiseLevel_jfieldId);
+			return GetObject<NoiseLevels>(__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set
 		{
@@ -164,14 +164,14 @@ public class Noise : Java.Lang.Object
 			}
 			// The setter makes a temporary local reference for the enum value and deletes it after
 			// the field is set; a null value stores a Java null.
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+			IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 			try
 			{
-				JNIEnv.SetField(base.Handle, noiseLevel_jfieldId, intPtr);
+				JNIEnv.SetField(base.Handle, noiseLevel_jfieldId, native_value);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_value);
 			}
 		}
 	}

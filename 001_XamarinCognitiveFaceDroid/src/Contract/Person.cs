@@ -40,10 +40,10 @@ public class Person : Java.Lang.Object
 			{
 				name_jfieldId = JNIEnv.GetFieldID(class_ref, "name", "Ljava/lang/String;");
 			}
-			IntPtr objectField = JNIEnv.GetObjectField(base.Handle, name_jfieldId);
+			IntPtr __ret = JNIEnv.GetObjectField(base.Handle, name_jfieldId);
 			// GetString takes ownership of the local reference and returns null when the Java
 			// field is null.
-			return JNIEnv.GetString(objectField, JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString(__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set
 		{
@@ -53,14 +53,14 @@ public class Person : Java.Lang.Object
 			}
 			// A new Java string is made for each set and its local reference freed afterwards; the
 			// Java field keeps its own reference.
-			IntPtr intPtr = JNIEnv.NewString(value);
+			IntPtr native_value = JNIEnv.NewString(value);
 			try
 			{
-				JNIEnv.SetField(base.Handle, name_jfieldId, intPtr);
+				JNIEnv.SetField(base.Handle, name_jfieldId, native_value);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_value);
 			}
 		}
 	}
@@ -88,14 +88,14 @@ public class Person : Java.Lang.Object
 			}
 			// The managed list is copied into a new Java array whose local reference is freed once
 			// the field holds it.
-			IntPtr intPtr = JavaArray<UUID>.ToLocalJniHandle(value);
+			IntPtr native_value = JavaArray<UUID>.ToLocalJniHandle(value);
 			try
 			{
-				JNIEnv.SetField(base.Handle, persistedFaceIds_jfieldId, intPtr);
+				JNIEnv.SetField(base.Handle, persistedFaceIds_jfieldId, native_value);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_value);
 			}
 		}
 	}
@@ -109,9 +109,9 @@ public class Person : Java.Lang.Object
 			{
 				personId_jfieldId = JNIEnv.GetFieldID(class_ref, "personId", "Ljava/util/UUID;");
 			}
-			IntPtr objectField = JNIEnv.GetObjectField(base.Handle, personId_jfieldId);
+			IntPtr __ret = JNIEnv.GetObjectField(base.Handle, personId_jfieldId);
 			// UUID stays a Java object wrapper; it is not converted to System.Guid.
-			return GetObject<UUID>(objectField, JniHandleOwnership.TransferLocalRef);
+			return GetObject<UUID>(__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set
 		{
@@ -119,14 +119,14 @@ public class Person : Java.Lang.Object
 			{
 				personId_jfieldId = JNIEnv.GetFieldID(class_ref, "personId", "Ljava/util/UUID;");
 			}
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+			IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 			try
 			{
-				JNIEnv.SetField(base.Handle, personId_jfieldId, intPtr);
+				JNIEnv.SetField(base.Handle, personId_jfieldId, native_value);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_value);
 			}
 		}
 	}
@@ -140,8 +140,8 @@ public class Person : Java.Lang.Object
 			{
 				userData_jfieldId = JNIEnv.GetFieldID(class_ref, "userData", "Ljava/lang/String;");
 			}
-			IntPtr objectField = JNIEnv.GetObjectField(base.Handle, userData_jfieldId);
-			return JNIEnv.GetString(objectField, JniHandleOwnership.TransferLocalRef);
+			IntPtr __ret = JNIEnv.GetObjectField(base.Handle, userData_jfieldId);
+			return JNIEnv.GetString(__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set
 		{
@@ -149,14 +149,14 @@ public class Person : Java.Lang.Object
 			{
 				userData_jfieldId = JNIEnv.GetFieldID(class_ref, "userData", "Ljava/lang/String;");
 			}
-			IntPtr intPtr = JNIEnv.NewString(value);
+			IntPtr native_value = JNIEnv.NewString(value);
 			try
 			{
-				JNIEnv.SetField(base.Handle, userData_jfieldId, intPtr);
+				JNIEnv.SetField(base.Handle, userData_jfieldId, native_value);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_value);
 			}
 		}
 	}

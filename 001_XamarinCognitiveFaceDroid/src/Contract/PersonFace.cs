@@ -35,9 +35,9 @@ public class PersonFace : Java.Lang.Object
 			{
 				persistedFaceId_jfieldId = JNIEnv.GetFieldID(class_ref, "persistedFaceId", "Ljava/util/UUID;");
 			}
-			IntPtr objectField = JNIEnv.GetObjectField(base.Handle, persistedFaceId_jfieldId);
+			IntPtr __ret = JNIEnv.GetObjectField(base.Handle, persistedFaceId_jfieldId);
 			// The UUID wrapper takes ownership of the local reference returned for the field.
-			return GetObject<UUID>(objectField, JniHandleOwnership.TransferLocalRef);
+			return GetObject<UUID>(__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set
 		{
@@ -47,14 +47,14 @@ public class PersonFace : Java.Lang.Object
 			}
 			// A temporary local reference is made for the UUID and freed after the field holds its
 			// own; null stores a Java null.
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+			IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 			try
 			{
-				JNIEnv.SetField(base.Handle, persistedFaceId_jfieldId, intPtr);
+				JNIEnv.SetField(base.Handle, persistedFaceId_jfieldId, native_value);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_value);
 			}
 		}
 	}
@@ -68,8 +68,8 @@ public class PersonFace : Java.Lang.Object
 			{
 				userData_jfieldId = JNIEnv.GetFieldID(class_ref, "userData", "Ljava/lang/String;");
 			}
-			IntPtr objectField = JNIEnv.GetObjectField(base.Handle, userData_jfieldId);
-			return JNIEnv.GetString(objectField, JniHandleOwnership.TransferLocalRef);
+			IntPtr __ret = JNIEnv.GetObjectField(base.Handle, userData_jfieldId);
+			return JNIEnv.GetString(__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set
 		{
@@ -79,14 +79,14 @@ public class PersonFace : Java.Lang.Object
 			}
 			// Every set allocates a Java string and deletes the local reference even if SetField
 			// throws.
-			IntPtr intPtr = JNIEnv.NewString(value);
+			IntPtr native_value = JNIEnv.NewString(value);
 			try
 			{
-				JNIEnv.SetField(base.Handle, userData_jfieldId, intPtr);
+				JNIEnv.SetField(base.Handle, userData_jfieldId, native_value);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_value);
 			}
 		}
 	}

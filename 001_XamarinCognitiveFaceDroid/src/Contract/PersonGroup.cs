@@ -38,8 +38,8 @@ public class PersonGroup : Java.Lang.Object
 			{
 				name_jfieldId = JNIEnv.GetFieldID(class_ref, "name", "Ljava/lang/String;");
 			}
-			IntPtr objectField = JNIEnv.GetObjectField(base.Handle, name_jfieldId);
-			return JNIEnv.GetString(objectField, JniHandleOwnership.TransferLocalRef);
+			IntPtr __ret = JNIEnv.GetObjectField(base.Handle, name_jfieldId);
+			return JNIEnv.GetString(__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set
 		{
@@ -47,14 +47,14 @@ public class PersonGroup : Java.Lang.Object
 			{
 				name_jfieldId = JNIEnv.GetFieldID(class_ref, "name", "Ljava/lang/String;");
 			}
-			IntPtr intPtr = JNIEnv.NewString(value);
+			IntPtr native_value = JNIEnv.NewString(value);
 			try
 			{
-				JNIEnv.SetField(base.Handle, name_jfieldId, intPtr);
+				JNIEnv.SetField(base.Handle, name_jfieldId, native_value);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_value);
 			}
 		}
 	}
@@ -70,8 +70,8 @@ public class PersonGroup : Java.Lang.Object
 			{
 				personGroupId_jfieldId = JNIEnv.GetFieldID(class_ref, "personGroupId", "Ljava/lang/String;");
 			}
-			IntPtr objectField = JNIEnv.GetObjectField(base.Handle, personGroupId_jfieldId);
-			return JNIEnv.GetString(objectField, JniHandleOwnership.TransferLocalRef);
+			IntPtr __ret = JNIEnv.GetObjectField(base.Handle, personGroupId_jfieldId);
+			return JNIEnv.GetString(__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set
 		{
@@ -79,14 +79,14 @@ public class PersonGroup : Java.Lang.Object
 			{
 				personGroupId_jfieldId = JNIEnv.GetFieldID(class_ref, "personGroupId", "Ljava/lang/String;");
 			}
-			IntPtr intPtr = JNIEnv.NewString(value);
+			IntPtr native_value = JNIEnv.NewString(value);
 			try
 			{
-				JNIEnv.SetField(base.Handle, personGroupId_jfieldId, intPtr);
+				JNIEnv.SetField(base.Handle, personGroupId_jfieldId, native_value);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_value);
 			}
 		}
 	}
@@ -102,9 +102,9 @@ public class PersonGroup : Java.Lang.Object
 				// changes, this lookup fails at run time.
 				trainingStatus_jfieldId = JNIEnv.GetFieldID(class_ref, "trainingStatus", "Lcom/microsoft/projectoxford/face/contract/TrainingStatus;");
 			}
-			IntPtr objectField = JNIEnv.GetObjectField(base.Handle, trainingStatus_jfieldId);
+			IntPtr __ret = JNIEnv.GetObjectField(base.Handle, trainingStatus_jfieldId);
 			// The returned wrapper takes over the local reference; a null Java field gives null.
-			return GetObject<TrainingStatus>(objectField, JniHandleOwnership.TransferLocalRef);
+			return GetObject<TrainingStatus>(__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set
 		{
@@ -114,14 +114,14 @@ public class PersonGroup : Java.Lang.Object
 			}
 			// A temporary local reference is created for the status object and released once the
 			// field has been set.
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+			IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 			try
 			{
-				JNIEnv.SetField(base.Handle, trainingStatus_jfieldId, intPtr);
+				JNIEnv.SetField(base.Handle, trainingStatus_jfieldId, native_value);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_value);
 			}
 		}
 	}
@@ -135,8 +135,8 @@ public class PersonGroup : Java.Lang.Object
 			{
 				userData_jfieldId = JNIEnv.GetFieldID(class_ref, "userData", "Ljava/lang/String;");
 			}
-			IntPtr objectField = JNIEnv.GetObjectField(base.Handle, userData_jfieldId);
-			return JNIEnv.GetString(objectField, JniHandleOwnership.TransferLocalRef);
+			IntPtr __ret = JNIEnv.GetObjectField(base.Handle, userData_jfieldId);
+			return JNIEnv.GetString(__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set
 		{
@@ -144,14 +144,14 @@ public class PersonGroup : Java.Lang.Object
 			{
 				userData_jfieldId = JNIEnv.GetFieldID(class_ref, "userData", "Ljava/lang/String;");
 			}
-			IntPtr intPtr = JNIEnv.NewString(value);
+			IntPtr native_value = JNIEnv.NewString(value);
 			try
 			{
-				JNIEnv.SetField(base.Handle, userData_jfieldId, intPtr);
+				JNIEnv.SetField(base.Handle, userData_jfieldId, native_value);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_value);
 			}
 		}
 	}

@@ -98,8 +98,8 @@ namespace Xamarin.Cognitive.Face.Droid.Contract
 			static IntPtr UnderExposure_jfieldId;
 
 			/// <summary>
-			/// The new modifier hides the outer class's class handle, so the nested enum resolves
-			/// its own Java class, Exposure$ExposureLevel.
+			/// Its own class handle shadows the outer class's, so the nested enum resolves its
+			/// own Java class, Exposure$ExposureLevel.
 			/// </summary>
 			internal static new IntPtr java_class_handle;
 			internal static new IntPtr class_ref {
