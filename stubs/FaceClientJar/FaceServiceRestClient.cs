@@ -107,12 +107,12 @@ namespace FaceClientJar
 
 		// Persons and their faces
 
-		static string Persons (string personGroupId) => "persongroups/" + Seg (personGroupId) + "/persons";
+		static string PersonsPath (string personGroupId) => "persongroups/" + Seg (personGroupId) + "/persons";
 
-		static string PersonPath (string personGroupId, JavaUuid personId) => Persons (personGroupId) + "/" + Id (personId);
+		static string PersonPath (string personGroupId, JavaUuid personId) => PersonsPath (personGroupId) + "/" + Id (personId);
 
 		public CreatePersonResult createPerson (string personGroupId, string name, string userData)
-			=> Call<CreatePersonResult> (RequestMethod.POST, Persons (personGroupId), NameAndData (name, userData));
+			=> Call<CreatePersonResult> (RequestMethod.POST, PersonsPath (personGroupId), NameAndData (name, userData));
 
 		public Person getPerson (string personGroupId, JavaUuid personId) => Call<Person> (RequestMethod.GET, PersonPath (personGroupId, personId));
 
@@ -121,7 +121,7 @@ namespace FaceClientJar
 		public Person [] listPersons (string personGroupId, int top) => listPersons (personGroupId, null, top);
 		public Person [] listPersons (string personGroupId, string start) => listPersons (personGroupId, start, 1000);
 		public Person [] listPersons (string personGroupId, string start, int top)
-			=> Call<Person []> (RequestMethod.GET, Query (Persons (personGroupId), ("start", start), ("top", top.ToString ())));
+			=> Call<Person []> (RequestMethod.GET, Query (PersonsPath (personGroupId), ("start", start), ("top", top.ToString ())));
 
 		public void updatePerson (string personGroupId, JavaUuid personId, string name, string userData)
 			=> Call<object> (RequestMethod.PATCH, PersonPath (personGroupId, personId), NameAndData (name, userData));

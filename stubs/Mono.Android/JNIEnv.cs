@@ -82,10 +82,10 @@ namespace Android.Runtime
 			return cachedJniClassHandle;
 		}
 
-		static IntPtr Member (IntPtr cls, string name, string sig, bool method, bool isStatic)
+		static IntPtr Member (IntPtr cls, string name, string sig, bool isMethod, bool isStatic)
 		{
 			try {
-				return method ? JavaVM.MethodID (Class (cls), name, sig, isStatic) : JavaVM.FieldID (Class (cls), name, sig, isStatic);
+				return isMethod ? JavaVM.MethodID (Class (cls), name, sig, isStatic) : JavaVM.FieldID (Class (cls), name, sig, isStatic);
 			} catch (JavaThrowable e) { throw Rethrow (e); }
 		}
 

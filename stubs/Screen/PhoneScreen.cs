@@ -117,10 +117,9 @@ namespace StandIn.Screen
                     var button = Visible().OfType<Button>().FirstOrDefault(b => string.Equals(b.Text, argument, StringComparison.OrdinalIgnoreCase));
                     if (button == null)
                         throw new ArgumentException("no button " + argument);
-                    IButtonController controller = button;
-                    controller.SendPressed();
-                    controller.SendReleased();
-                    controller.SendClicked();
+                    button.SendPressed();
+                    button.SendReleased();
+                    button.SendClicked();
                     break;
                 case "type":
                     var input = Visible().FirstOrDefault(e => e is SearchBar || e is Entry)
@@ -132,7 +131,7 @@ namespace StandIn.Screen
                     break;
                 case "search":
                     var bar = Visible().OfType<SearchBar>().FirstOrDefault() ?? throw new ArgumentException("no search bar");
-                    ((ISearchBarController)bar).OnSearchButtonPressed();
+                    bar.OnSearchButtonPressed();
                     break;
                 case "row":
                     var list = Visible().OfType<ListView>().FirstOrDefault() ?? throw new ArgumentException("no list");
@@ -212,7 +211,7 @@ namespace StandIn.Screen
             yield return element;
             if (element is ListView)
                 yield break;
-            foreach (var child in ((IElementController)element).LogicalChildren)
+            foreach (var child in element.LogicalChildren)
                 foreach (var descendant in Visible(child))
                     yield return descendant;
         }
@@ -241,7 +240,7 @@ namespace StandIn.Screen
                 masterDetail.MasterBounds = bounds;
                 masterDetail.DetailBounds = bounds;
             }
-            foreach (var child in ((IElementController)element).LogicalChildren)
+            foreach (var child in element.LogicalChildren)
                 Enable(child, bounds);
         }
 

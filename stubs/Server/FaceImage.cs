@@ -40,7 +40,7 @@ namespace StandIn.Server
                 (face.Left, face.Top, face.Width, face.Height) = Clip(targetFace[0], targetFace[1], targetFace[2], targetFace[3], w, h);
             else if (!face.FindBox(pixels, w, h, border))
                 return None;
-            face.Measure(pixels, w, h);
+            face.Measure(pixels, w);
             face.MeasureAttributes(pixels, w, border);
             return face;
         }
@@ -78,7 +78,7 @@ namespace StandIn.Server
 
         static double Grey(SKColor p) => 0.299 * p.Red + 0.587 * p.Green + 0.114 * p.Blue;
 
-        void Measure(SKColor[] pixels, int w, int h)
+        void Measure(SKColor[] pixels, int w)
         {
             double warm = 0;
             foreach (var p in pixels)

@@ -1,7 +1,7 @@
 // Stand-in of the face service's REST interface under /face/v1.0/, on this machine: detect,
 // verify, findsimilars, identify, group, persongroups with their persons and faces, facelists
-// with their faces, and the stored faces of the large face lists; plus the list pictures by
-// name at /cognitive/{name}.jpg. It is not face recognition: likeness and the face attributes are
+// with their faces, and the stored faces of the large face lists; plus the pictures of
+// data/faces by name at /cognitive/{name}.jpg. It is not face recognition: likeness and the face attributes are
 // plain pixel measures (FaceImage.cs), and all it stores is kept in memory (FaceStore.cs). Every face
 // call needs a non-empty Ocp-Apim-Subscription-Key header and runs alone; errors answer
 // {"error":{code,message}}.

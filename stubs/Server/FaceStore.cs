@@ -48,7 +48,7 @@ namespace StandIn.Server
         public readonly Dictionary<string, PersonGroup> Groups = new();
         public readonly Dictionary<string, FaceList> FaceLists = new();
         public readonly Dictionary<string, FaceList> LargeFaceLists = new();
-        /// <summary>The list pictures by the person's name in their userData.</summary>
+        /// <summary>Every picture under data/faces by its file name, the person's name as in their userData.</summary>
         public readonly Dictionary<string, string> Pictures = new(StringComparer.OrdinalIgnoreCase);
 
         public FaceStore(string dataDir)

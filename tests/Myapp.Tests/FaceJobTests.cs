@@ -89,7 +89,7 @@ namespace Myapp.Tests
             Assert.StartsWith("== Hasil Kemiripan ==", screen.Do("tap Cek Mirip"));
 
             var result = ShownViewModel<ResultMiripViewModel>();
-            Assert.True(double.Parse(result.Persisted.confidence, System.Globalization.CultureInfo.InvariantCulture) > 0.5);
+            Assert.True(double.Parse(result.Persisted.confidence, CultureInfo.InvariantCulture) > 0.5);
             using (var picture = SKBitmap.Decode(SharePath))
             {
                 Assert.Equal(SKColors.White, picture.GetPixel(358, 100));
