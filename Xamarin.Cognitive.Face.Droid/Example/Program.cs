@@ -1,6 +1,6 @@
 // Detects the faces in the pictures named on the command line through the binding's
 // FaceServiceRestClient, prints each faceId with age and gender, and verifies the first two faces.
-// Usage: dotnet run --project 001_XamarinCognitiveFaceDroid/Example -- [--endpoint URL] [--key KEY] picture...
+// Usage: dotnet run --project Xamarin.Cognitive.Face.Droid/Example -- [--endpoint URL] [--key KEY] picture...
 using Xamarin.Cognitive.Face.Droid;
 using Xamarin.Cognitive.Face.Droid.Contract;
 
